@@ -86,7 +86,7 @@ public class Panel_fazhan : PanelBase
             diamondImage.SetActive(false);
             GoldImage.gameObject.SetActive(true);
         }
-        else if (taskData.data.QuestRewardsType == RewardType.Diamond)
+        else if (taskData.data.QuestRewardsType == RewardType.diamond)
         {
             Txt_money.text = taskData.data.QuestRewards.ToString(); ;
             diamondImage.SetActive(true);

@@ -114,7 +114,7 @@ public class TaskDataIns
         }
 
         // A guide task for the tree count gets one free completion when its count is still 0.
-        if(data.taskType==TaskType.GuideTask&&data.taskLabel==TaskLabel.guoshushuliang&& CurCompNum==0)
+        if(data.taskType==TaskType.Guide&&data.taskLabel==TaskLabel.guoshushuliang&& CurCompNum==0)
         {
             CompTask();
         }
@@ -182,7 +182,7 @@ public class TaskDataIns
             return;
         }
         isReceive = true;
-        if (data.QuestRewardsType == RewardType.diamonds)
+        if (data.QuestRewardsType == RewardType.diamond)
         {
             GameManager.Instance.dataManager.addNumberDiamonds(data.QuestRewards,transform);
         }
@@ -192,7 +192,7 @@ public class TaskDataIns
         }
         else
         {
-            if (data.taskType == TaskType.GuideTask)
+            if (data.taskType == TaskType.Guide)
             {
                 string str = string.Format("{0}X{1}", data.QuestRewards, 0);
                 GameManager.Instance.AddGold(str,transform);

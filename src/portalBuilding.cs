@@ -85,7 +85,7 @@ public class portalBuilding : MonoBehaviour
         CurUpParice = fruitTreesData.calculatingUnit2(val, unit);
         PlayerPrefs.SetString(portalBuilding_CurUpParice_key, CurUpParice);
         refreshInterval = 60 / getEM();
-        GameManager.Instance.dataManager.CompGuideTask(TaskLabel.chuansongmen);
+        GameManager.Instance.dataManager.CompGuideTask(TaskLabel.chuansongmen, -1);
     }
 
     /// <summary>
@@ -104,7 +104,7 @@ public class portalBuilding : MonoBehaviour
         CurUpParice = fruitTreesData.calculatingUnit2(val, unit);
         PlayerPrefs.SetString(portalBuilding_CurUpParice_key, CurUpParice);
         refreshInterval = 60 / getEM();
-        GameManager.Instance.dataManager.CompGuideTask(TaskLabel.chuansongmen);
+        GameManager.Instance.dataManager.CompGuideTask(TaskLabel.chuansongmen, -1);
     }
 
     public void Init(visitorsManager visitorsManager)

@@ -1,0 +1,39 @@
+using System;
+using System.Reflection;
+using UnityEngine;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>
+/// A fresh world for each test: no objects, no saved prefs, and the game's singletons and static
+/// tables forgotten, as in a new process.
+/// </summary>
+public static class World
+{
+    public static void Reset()
+    {
+        Environment.SetEnvironmentVariable("PLAYERPREFS_FILE", null);
+        Forget(typeof(GameManager), "_Instance");
+        Forget(typeof(UIManager), "instance");
+        Forget(typeof(AudioManager), "_Instance");
+        Forget(typeof(UnityCallJavaMgr), "Instance");
+        Forget(typeof(SDKManager), "Intance");
+        decorationTable.DicDecorationTable.Clear();
+        Engine.Reset();
+        AndroidApp.Reset();
+    }
+
+    static void Forget(Type type, string field)
+    {
+        type.GetField(field, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).SetValue(null, null);
+    }
+
+    /// <summary>A new player's start, from LogoScene to the main screen.</summary>
+    public static void Boot()
+    {
+        Reset();
+        Host.Start();
+        Host.Click("LogoScene/SceneLoad/Loginbtn");
+        Engine.Run(3);
+    }
+}
