@@ -33,7 +33,7 @@ public static class World
     {
         Reset();
         Host.Start();
-        Host.Click("LogoScene/SceneLoad/Loginbtn");
+        Host.Click("Canvas/SceneLoad/Loginbtn");
         Engine.Run(3);
     }
 }

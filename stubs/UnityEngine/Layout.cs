@@ -128,7 +128,8 @@ namespace UnityEngine
         }
 
         // Fields that a prefab would have filled in the editor: a null (or empty list) reference
-        // gets the nearest node named like the field.
+        // gets the nearest node named like the field. As Unity's serializer does, a public string
+        // or list is never left null.
         static void Bind(Component c, List<GameObject> roots)
         {
             for (var type = c.GetType(); type != null && type.Assembly != typeof(Layout).Assembly; type = type.BaseType)
@@ -137,6 +138,9 @@ namespace UnityEngine
                 {
                     Type ft = field.FieldType;
                     object current = field.GetValue(c);
+                    if (ft == typeof(string) && current == null) field.SetValue(c, "");
+                    else if (current == null && ft.IsGenericType && ft.GetGenericTypeDefinition() == typeof(List<>))
+                        field.SetValue(c, current = Activator.CreateInstance(ft));
                     if (typeof(Object).IsAssignableFrom(ft))
                     {
                         if (current != null) continue;
@@ -145,17 +149,16 @@ namespace UnityEngine
                     }
                     else if (ft.IsGenericType && ft.GetGenericTypeDefinition() == typeof(List<>) && typeof(Object).IsAssignableFrom(ft.GetGenericArguments()[0]))
                     {
-                        if (current != null && ((IList)current).Count > 0) continue;
+                        var list = (IList)current;
+                        if (list.Count > 0) continue;
                         Type item = ft.GetGenericArguments()[0];
                         var node = Nearest(c.gameObject, roots, n => n.name == field.Name ? n : null) as GameObject;
                         if (node == null) continue;
-                        var list = (IList)(current ?? Activator.CreateInstance(ft));
                         foreach (var child in node.transform.children)
                         {
                             var v = As(child.gameObject, item);
                             if (v != null) list.Add(v);
                         }
-                        field.SetValue(c, list);
                     }
                 }
             }
