@@ -221,22 +221,22 @@ public class BuildingManager: MonoBehaviour
                 {
                     int x = priceOnly_newUnit - price_newUnit;
                     price_newUnit += x;
-                    price_Max = priceOnly_Max + price_Max;
+                    price_Max = priceOnly_Max + price_Max / Mathf.Pow(1000, x);
                 }
                 else if (priceOnly_newUnit < price_newUnit)
                 {
                     int x = price_newUnit - priceOnly_newUnit;
                     // The unit gap is limited to 0..2 before the stored total drops that many
-                    // units. It is then scaled by 1000 and priceOnly is subtracted.
+                    // units. It is then scaled by 1000 per unit and priceOnly is added.
                     x = Mathf.Clamp(x, 0, 2);
                     price_newUnit -= x;
-                    float num = 1000;
+                    float num = Mathf.Pow(1000, x);
                     while (x < 0)
                     {
                         num = num * 10;
                     }
                     price_Max = price_Max * num;
-                    price_Max = price_Max - priceOnly_Max;
+                    price_Max = price_Max + priceOnly_Max;
                 }
 
                 price = fruitTreesData.calculatingUnit2(price_Max, price_newUnit);
@@ -276,13 +276,13 @@ public class BuildingManager: MonoBehaviour
                 else if (priceOnly_newUnit > price_newUnit)
                 {
                     int x = priceOnly_newUnit - price_newUnit;
-                    float num = priceOnly_Max * x * 1000;
+                    float num = priceOnly_Max * Mathf.Pow(1000, x);
                     price_Max = price_Max + num;
                 }
                 else if (priceOnly_newUnit < price_newUnit)
                 {
                     int x = price_newUnit - priceOnly_newUnit;
-                    float num = priceOnly_Max / (x * 1000);
+                    float num = priceOnly_Max / Mathf.Pow(1000, x);
                     price_Max = price_Max + num;
                 }
 

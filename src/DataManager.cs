@@ -442,7 +442,7 @@ public class DataManager
         redEnvelopeNum += addredEnvelopeNum;
         PlayerPrefs.SetFloat(redEnvelopeNum_Key, redEnvelopeNum);
 
-        GameManager.Instance.panel_money.ui_Adddiamond(Camera.main.ScreenToWorldPoint(transform.GetComponent<RectTransform>().position));
+        GameManager.Instance.panel_money.ui_AddredEnvelope(Camera.main.ScreenToWorldPoint(transform.GetComponent<RectTransform>().position));
 
         OnActionChangeredEnvelopeNum?.Invoke();
     }
@@ -478,9 +478,9 @@ public class DataManager
         }
         else
         {
-            // The result stays in the player's unit. The +num and the -1 or -2 cancel out, so 5 at
-            // unit 1 plus 2 at unit 2 gives 5 + 2000 = 2005 at unit 1. Any gap of two or more uses
-            // the 1000000 factor.
+            // The result stays in the player's unit. The +num and the -1 or -num cancel out, so 5 at
+            // unit 1 plus 2 at unit 2 gives 5 + 2000 = 2005 at unit 1. A gap of two or more scales
+            // by 1000 per unit step.
             if (addunit > playGlodunit)
             {
                 int num = addunit - playGlodunit;
@@ -492,8 +492,8 @@ public class DataManager
                 }
                 else
                 {
-                    playGlodnum -= 2;
-                    playGlodnum += addNum * 1000000;
+                    playGlodnum -= num;
+                    playGlodnum += addNum * Mathf.Pow(1000, num);
                 }
             }
             else
@@ -575,12 +575,12 @@ public class DataManager
                 }
             }
         }
-        // Borrow step: 0.5 at unit 2 becomes 999.5 at unit 1. At unit 0 the value may stay below 1
+        // Borrow step: 0.5 at unit 2 becomes 500 at unit 1. At unit 0 the value may stay below 1
         // or go negative.
         if (playGlodnum < 1 && playGlodunit >= 1)
         {
             playGlodunit--;
-            playGlodnum += 999;
+            playGlodnum *= 1000;
         }
         string str = fruitTreesData.calculatingUnit2(playGlodnum, playGlodunit);
         Debug.Log("持有金币数：" + str);

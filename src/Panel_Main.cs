@@ -350,7 +350,7 @@ public class Panel_Main : PanelBase
 
             // Hours are always shown as 00; e.g. 125.4 s left shows as 00:02:05, and 60 minutes or
             // more shows in the minutes field.
-            Btn_Timetxt.text = string.Format("{0:00}:{1:00}:{2:00}", 0,Minute, JsTimer - (int)(JsTimer / 60) * 60);
+            Btn_Timetxt.text = string.Format("{0:00}:{1:00}:{2:00}", 0,Minute, (int)(JsTimer - (int)(JsTimer / 60) * 60));
         }
         else
         {

@@ -114,8 +114,8 @@ public class Panel_money : PanelBase
         }
     }
     /// <summary>
-    /// This method launches the HongBao pool, not the diamond pool. PlayUiHongDiamond is not called
-    /// from any of these methods.
+    /// This method launches the HongBao pool, not the diamond pool; the red envelopes use the
+    /// diamond pool, which flies to the red-envelope counter.
     /// </summary>
     public void ui_Adddiamond(Vector3 pos)
     {
@@ -141,13 +141,13 @@ public class Panel_money : PanelBase
             DOTween.To(() => currentValue, x => { currentValue = x; }, Vector3.zero, i*0.1f).onComplete = () =>
             {
                 
-                PlayUiHongBaoPlay(pos);
+                PlayUiHongDiamond(pos);
             };
         }
     }
 
     /// <summary>
-    /// This behaves the same as ui_AddredEnvelope: a sound, then eight staggered HongBao icons.
+    /// A sound, then eight staggered HongBao icons.
     /// </summary>
     public void ui_Addredhb(Vector3 pos)
     {

@@ -1,0 +1,153 @@
+using System;
+using System.IO;
+using System.Linq;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+public class MoneyTests
+{
+    static string Txt(string path) { return Engine.FindPath("Canvas/ShowRoot/" + path).GetComponent<Text>().text; }
+
+    static DataManager Data { get { return GameManager.Instance.dataManager; } }
+
+    [Fact]
+    public void GiftPopsAndPaysOnlyOnReceive()
+    {
+        World.Boot();
+        Engine.Run(10);
+        Host.Click("Canvas/ShowRoot/Panel_main/Btn_zuanshijiangli");
+        int reward = int.Parse(Txt("Panel_liwu/liwu1/Img_coin/Txt_jinbi"));
+        Assert.InRange(reward, 15, 39);
+        Host.Click("Canvas/ShowRoot/Panel_liwu/CloseB");
+        Assert.Equal("1000", Txt("Panel_main/imageIocn_diamond/Txt_zuanshi"));
+
+        // The next gift is fast picking.
+        Engine.Run(50);
+        Host.Click("Canvas/ShowRoot/Panel_main/Btn_kuaisucaizhai");
+        Assert.Equal("快速采摘180秒", Txt("Panel_liwu/liwu3/Img_coin/Txt_jinbi"));
+        Host.Click("Canvas/ShowRoot/Panel_liwu/receiveB");
+        Assert.InRange(Data.IsAcceleratePicking, 179, 180);
+        Assert.Equal(1, Data.DicDailyTaskData.Values.Single(t => t.data.taskLabel == TaskLabel.youjian).CurCompNum);
+        Assert.False(Engine.FindPath("Canvas/ShowRoot/Panel_liwu")?.activeInHierarchy ?? false);
+        Assert.Empty(Engine.Errors);
+    }
+
+    [Fact]
+    public void FastPickingCountsDownOnTheMainScreen()
+    {
+        World.Boot();
+        Data.OpenAcceleratePicking(120);
+        Engine.Run(0.5f);
+        Assert.Equal("00:01:59", Txt("Panel_main/TimerBox/X/Btn_Timetxt"));
+        Assert.Equal(500f, GameManager.Instance.buildingManager.DicTionOrchard[0].getCzTimeWvF());
+        Engine.Run(120);
+        Assert.False(Engine.FindPath("Canvas/ShowRoot/Panel_main/TimerBox").activeSelf);
+    }
+
+    [Fact]
+    public void RedEnvelopesCountAndFlyToTheirCounter()
+    {
+        World.Boot();
+        var from = Engine.FindPath("Canvas/ShowRoot/Panel_main/Btn_renwu").transform;
+        Data.AddredEnvelopeNum(3, from);
+        Assert.Equal("3", Txt("Panel_main/imageIocn_redEnvelope/Txt_redEnvelope"));
+        Engine.Run(0.9f);
+        var icons = Engine.FindPath("Canvas/FlyHBGoldNode/Panel_money/diamondList").transform;
+        Assert.Contains(icons.Cast<Transform>(), t => t.gameObject.activeSelf);
+        Engine.Run(2);
+        var target = Engine.FindPath("Canvas/ShowRoot/Panel_main/imageIocn_redEnvelope").transform.position;
+        Assert.All(icons.Cast<Transform>(), t => Assert.False(t.gameObject.activeSelf));
+        Assert.Equal(target, icons.GetChild(0).position);
+    }
+
+    [Fact]
+    public void OfflineEarningsPayDoubleOnASecondStart()
+    {
+        World.Reset();
+        string file = Path.GetTempFileName();
+        Environment.SetEnvironmentVariable("PLAYERPREFS_FILE", file);
+        try
+        {
+            PlayerPrefs.SetString(DataManager.OfflineTime_Key, DateTime.Now.AddHours(-2).ToString());
+            Host.Start();
+            Host.Click("Canvas/SceneLoad/Loginbtn");
+            Engine.Run(3);
+            Assert.Equal("120", Txt("Panel_lixianshouyi/Txt_huanying3"));
+            Assert.Equal("240a", Txt("Panel_lixianshouyi/Txt_money"));
+            Host.Click("Canvas/ShowRoot/Panel_lixianshouyi/Btn_fanbei");
+            Assert.Equal("481a", Txt("Panel_main/imageIocn_Gold/GoldNumTxt"));
+            Assert.Equal(1, Data.DicDailyTaskData.Values.Single(t => t.data.taskLabel == TaskLabel.lixian).CurCompNum);
+        }
+        finally
+        {
+            Environment.SetEnvironmentVariable("PLAYERPREFS_FILE", null);
+            File.Delete(file);
+        }
+    }
+
+    [Theory]
+    [InlineData("1X1", "2X1", 3, 1)]
+    [InlineData("5X1", "2X2", 2.005, 2)]
+    [InlineData("5X1", "2X4", 2, 4)]
+    [InlineData("3X2", "40X1", 3.04, 2)]
+    [InlineData("800X0", "600X0", 1.4, 1)]
+    public void GoldAddsAcrossUnits(string have, string add, double num, int unit)
+    {
+        World.Reset();
+        Data.GoldnumStr = have;
+        Data.AddGoldNum_X(add);
+        Assert.Equal(num, fruitTreesData.GetNumOrUnitNum(Data.GoldnumStr, 0), 3);
+        Assert.Equal(unit, (int)fruitTreesData.GetNumOrUnitNum(Data.GoldnumStr, 1));
+    }
+
+    [Theory]
+    [InlineData("1.5X2", "1.2X2", 300, 1)]
+    [InlineData("5X2", "3X1", 4.997, 2)]
+    [InlineData("2X1", "500X0", 1.5, 1)]
+    public void GoldSubtractsWithBorrow(string have, string cost, double num, int unit)
+    {
+        World.Reset();
+        Data.GoldnumStr = have;
+        Data.reduceGold(cost);
+        Assert.Equal(num, fruitTreesData.GetNumOrUnitNum(Data.GoldnumStr, 0), 3);
+        Assert.Equal(unit, (int)fruitTreesData.GetNumOrUnitNum(Data.GoldnumStr, 1));
+    }
+
+    [Theory]
+    [InlineData("1X1", "999X0", true)]
+    [InlineData("1X1", "2X1", false)]
+    [InlineData("1X1", "1X2", false)]
+    [InlineData("-1X0", "1X0", false)]
+    public void GoldComparesAcrossUnits(string have, string cost, bool enough)
+    {
+        World.Reset();
+        Data.GoldnumStr = have;
+        Assert.Equal(enough, Data.getWhetherNEnough(cost));
+    }
+
+    [Theory]
+    [InlineData("200X0", "200")]
+    [InlineData("0X0", "0")]
+    [InlineData("2500X1", "2.5b")]
+    [InlineData("150X3", "150c")]
+    public void GoldShowsWithUnitLetters(string gold, string shown)
+    {
+        World.Reset();
+        SequenceTable.Init(GameManager.Instance.NumberToString);
+        Assert.Equal(shown, fruitTreesData.GetShowStr(gold));
+    }
+
+    [Fact]
+    public void RevenueAndIncomeAddOrchardsInDifferentUnits()
+    {
+        World.Boot();
+        var building = GameManager.Instance.buildingManager;
+        building.DicTionOrchard[1].GrowingNumber = 1;
+        // Pear 200 at unit 0 and apple 2.4 at unit 1 make 2.6 at unit 1, times 10 visitors a minute.
+        Assert.Equal(26, fruitTreesData.GetNumOrUnitNum(building.getTotalRevenue(), 0), 3);
+        Assert.Equal(1, (int)fruitTreesData.GetNumOrUnitNum(building.getTotalRevenue(), 1));
+        Assert.Equal(2.6, fruitTreesData.GetNumOrUnitNum(building.getVisitorsMax(), 0), 3);
+        Assert.Equal(1, (int)fruitTreesData.GetNumOrUnitNum(building.getVisitorsMax(), 1));
+    }
+}
