@@ -16,7 +16,6 @@ public static class Host
     public static void Start()
     {
         Engine.Reset();
-        AndroidApp.Reset();
         Engine.Register(typeof(Game).Assembly);
         Engine.Boot(Folder("example/Scenes"), "LogoScene");
         Engine.Run(0.1f);
