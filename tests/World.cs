@@ -13,13 +13,13 @@ public static class World
     public static void Reset()
     {
         Environment.SetEnvironmentVariable("PLAYERPREFS_FILE", null);
+        Engine.Reset();
         Forget(typeof(GameManager), "_Instance");
         Forget(typeof(UIManager), "instance");
         Forget(typeof(AudioManager), "_Instance");
         Forget(typeof(UnityCallJavaMgr), "Instance");
         Forget(typeof(SDKManager), "Intance");
         decorationTable.DicDecorationTable.Clear();
-        Engine.Reset();
         AndroidApp.Reset();
     }
 
