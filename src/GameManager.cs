@@ -52,6 +52,11 @@ public class GameManager
 
         buildingManager.Init(dataManager, objTransform, game);
 
+        // 新手引导: only until the first guide is done, since OpenPanel shows a panel its Init hid.
+        if (PlayerPrefs.GetInt(Panel_FirstLeadBase.BeginnerGuideIndex + Panel_FirstLead1.FirstID) == 0)
+        {
+            UIManager.Instance.OpenPanel(nameof(Panel_FirstLead1));
+        }
     }
 
     public void LoadMainUI()
