@@ -55,7 +55,7 @@ public class GameManager
         // 新手引导: only until the first guide is done, since OpenPanel shows a panel its Init hid.
         if (PlayerPrefs.GetInt(Panel_FirstLeadBase.BeginnerGuideIndex + Panel_FirstLead1.FirstID) == 0)
         {
-            UIManager.Instance.OpenPanel(nameof(Panel_FirstLead1));
+            UIManager.Instance.OpenPanel("Panel_FirstLead1");
         }
     }
 
