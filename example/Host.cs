@@ -77,7 +77,7 @@ public static class Host
         Engine.Run(2 * Engine.FrameTime);
         Input.Release(screen);
         Engine.Run(2 * Engine.FrameTime);
-        EventSystem.Click(GameObject.Find("ScreenOnlick"));
+        EventSystem.Click(GameObject.Find("ScreenOnlick/button"));
         Engine.Frame();
     }
 

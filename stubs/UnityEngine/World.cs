@@ -109,15 +109,16 @@ namespace UnityEngine
         public static bool GetMouseButtonDown(int button) { return button == 0 && down; }
         public static bool GetMouseButtonUp(int button) { return button == 0 && up; }
 
+        // Like Unity's, the mouse position has z 0.
         public static void Press(Vector3 position)
         {
-            mousePosition = position;
+            mousePosition = new Vector3(position.x, position.y, 0);
             held = down = true;
         }
 
         public static void Release(Vector3 position)
         {
-            mousePosition = position;
+            mousePosition = new Vector3(position.x, position.y, 0);
             held = false;
             up = true;
         }
