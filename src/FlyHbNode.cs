@@ -18,8 +18,19 @@ public class FlyHbNode : MonoBehaviour
     //要飞的预设
     public GameObject GeneObj;
 
+    /// <summary>
+    /// Sends the next parked red packet from hideNode to showNode, where it drifts until clicked;
+    /// with none parked nothing happens.
+    /// </summary>
     public void GeneFlyHb()
     {
+        if (hideNode.childCount > 0)
+        {
+            //从隐藏节点移到展示节点 开始飘动
+            Fly_hongbaoUnit fly_HongbaoUnit = hideNode.GetChild(0).GetComponent<Fly_hongbaoUnit>();
+            fly_HongbaoUnit.gameObject.transform.parent = showNode;
+            fly_HongbaoUnit.init(OnClickHb);
+        }
     }
 
     //点击红包之后 移动到隐藏节点下
