@@ -125,8 +125,13 @@ public class GotoOrchard : tateMachine
     public override void InitCurState(visitors visitors)
     {
         // PickFruitreesid is raised after each pick, so the visitor moves on to the next orchard;
-        // it must exist in DicTionOrchard or this throws.
-        Orchard mOrchard = GameManager.Instance.buildingManager.DicTionOrchard[visitors.PickFruitreesid];
+        // past the last orchard it leaves.
+        Orchard mOrchard;
+        if (!GameManager.Instance.buildingManager.DicTionOrchard.TryGetValue(visitors.PickFruitreesid, out mOrchard))
+        {
+            visitors.SetState(Leaves);
+            return;
+        }
         visitors.targetTrans = mOrchard.OrchardEntryPoint;
         visitors.MoveDir = visitors.targetTrans.position - visitors.transform.position;
         visitors.MoveDir.z = 0;
