@@ -370,14 +370,14 @@ public class DataManager
 
 
     /// <summary>
-    /// The cost is taken from the current level before the increment. The new level must exist in
+    /// The cost is the next tier's, the price Panel_guoyuanUnit2 shows. The new level must exist in
     /// DicMainTreenData, or the skin lookup throws.
     /// </summary>
     public void UPGraMaidenhairTree(bool isfree = false)
     {
         if (isfree == false)
         {
-            GameManager.Instance.RGold(DicMainTreenData[MianTreenLv].consumption);
+            GameManager.Instance.RGold(DicMainTreenData[MianTreenLv + 1].consumption);
         }
         MianTreenLv++;
         PlayerPrefs.SetInt(MaidenhairTreeStr_Key, MianTreenLv);
@@ -734,8 +734,8 @@ public class DataManager
 
 
     /// <summary>
-    /// Expects keys in ascending order. Returns the last table whose key is at or below TrainingLV
-    /// once a larger key appears. A level at or beyond the last key yields null.
+    /// Expects keys in ascending order. Returns the last table whose key is at or below TrainingLV,
+    /// so a level at or beyond the last key gets the last table.
     /// </summary>
     public LorderData.LorderTable getLorder(int TrainingLV)
     {
@@ -756,7 +756,7 @@ public class DataManager
         {
             Debug.Log("出错了");
         }
-        return null;
+        return lorderTable;
 
 
     }
