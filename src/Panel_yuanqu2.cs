@@ -118,6 +118,8 @@ public class Panel_yuanqu2 : Panel_yuanquUnit
            parkData.unlockConditions2_lv > GameManager.Instance.dataManager.MianTreenLv || 
            GameManager.Instance.buildingManager.DicTionOrchard[parkData.unlockConditions1_id].GrowingNumber == 0)
             {
+                // A park shown before may have left the unlock button on.
+                State12();
 
                 // When currency is the only missing condition, the insufficient-funds button is
                 // shown with the cost, and the requirement hints stay hidden.

@@ -79,15 +79,14 @@ public class Panel_yuanquUnit : PanelBase
                 GameManager.Instance.buildingManager.DicTionOrchard[parkData.unlockConditions1_id].GrowingNumber != 0)
             {
                 // Coins are enough, the main tree level is reached and the prerequisite park is
-                // planted. This check uses <= for the level, while the video branch below uses
-                // strict <.
+                // planted.
                 NoUnlockObj.gameObject.SetActive(true);
                 UnlockObjbox.gameObject.SetActive(false);
                 
             }
             //钱不够 解锁条件达到视频解锁
             else if (!GameManager.Instance.dataManager.getWhetherNEnough(parkData.Unlockconsumption)&&
-                parkData.unlockConditions2_lv < GameManager.Instance.dataManager.MianTreenLv&&
+                parkData.unlockConditions2_lv <= GameManager.Instance.dataManager.MianTreenLv&&
                 GameManager.Instance.buildingManager.DicTionOrchard[parkData.unlockConditions1_id].GrowingNumber > 0)
             {
                 //不解锁可完成数量计数

@@ -129,6 +129,7 @@ public class Panel_yuanyiUnit : MonoBehaviour
     //解锁
     public void state1()
     {
+        Btn_Unlock.gameObject.SetActive(false);
         Btn_zaizhong.gameObject.SetActive(true);
         Btn_gray.gameObject.SetActive(false);
         // At level 0 the buy button reads as unlock. After that the same handler is shown as the
