@@ -54,7 +54,7 @@ public class DataManager
 
     /// <summary>
     /// Each table loads before ReadData, because the daily reset in ReadData walks
-    /// DicDailyTaskData.
+    /// DicDailyTaskData. The seven-day table loads after it, as its tasks read GameTimeNum.
     /// </summary>
     public void Init()
     {
@@ -66,12 +66,12 @@ public class DataManager
         GuideTaskData.Init(DicGuideTaskData);
         DailyTaskData.Init(DicDailyTaskData);
         AchievementTaskData.Init(DicAchievementTaskData);
-        SevenDaysTaskData.Init(DicSevenDaysTaskData);
         TenDaysTaskData.Init(DicTenDaysTaskData);
         decorationTable.Init();
         fruitTreesTable.Init();
         LorderDatas.Init();
         ReadData();
+        SevenDaysTaskData.Init(DicSevenDaysTaskData);
     }
 
 
