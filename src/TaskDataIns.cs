@@ -78,10 +78,6 @@ public class TaskDataIns
         {
             PlayerPrefs.SetInt(AchievementCompKey, 1);
         }
-        else
-        {
-            data.MaxCompNum *= PlayerPrefs.GetInt(AchievementCompKey);
-        }
 
         isOngoing = true;
         // A seven-day task is active only on the day whose index equals its fruitTreesID. On other
@@ -218,15 +214,15 @@ public class TaskDataIns
         
 
         // An achievement claim does not persist a claimed flag. Instead it raises the level, which
-        // scales MaxCompNum and makes the task claimable again.
+        // scales MaxCompNum (the base target times the level) and makes the task claimable again.
         if (data.taskType == TaskType.AchievementTask)
         {
             isReceive = false;
             int t = PlayerPrefs.GetInt(AchievementCompKey);
             t++;
             PlayerPrefs.SetInt(AchievementCompKey, t);
-            data.MaxCompNum *= t;
-            if (CurCompNum > data.MaxCompNum)
+            data.MaxCompNum = data.MaxCompNum / (t - 1) * t;
+            if (CurCompNum >= data.MaxCompNum)
             {
                 isComplete = true;
             }
