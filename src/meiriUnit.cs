@@ -53,6 +53,8 @@ public class meiriUnit : MonoBehaviour
 
 
 
+      // Removed first, as the ten-day list calls Init again on each day click; a claim pays once.
+      but_lingqu.onClick.RemoveListener(butlingqu);
       but_lingqu.onClick.AddListener(butlingqu);
       but_View.onClick.AddListener(butView);
       but_jinxing.onClick.AddListener(butjinxing);
