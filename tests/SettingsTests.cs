@@ -47,16 +47,17 @@ public class SettingsTests
     public void ButtonClicksPlayUntilSoundIsSwitchedOff()
     {
         World.Boot();
-        Host.Click("Canvas/ShowRoot/Panel_main/Btn_setting");
         var sound = Player("SoundPlayerList/sound0");
+        Host.Click("Canvas/ShowRoot/Panel_main/Btn_setting");
+        Assert.Equal(new[] { "btn" }, sound.played);
 
         Host.Click(Panel + "shezhiPanel/icon_zhengdong_btn");
-        Assert.Equal(new[] { "btn" }, sound.played);
+        Assert.Equal(new[] { "btn", "btn" }, sound.played);
         Assert.False(AudioManager.Instance.isOpenShake);
 
         Host.Click(Panel + "shezhiPanel/Tog_sound_btn");
         Host.Click(Panel + "shezhiPanel/icon_zhengdong_btn");
-        Assert.Equal(2, sound.played.Count);
+        Assert.Equal(3, sound.played.Count);
         Assert.Equal(0, PlayerPrefs.GetInt("isOpenSound"));
         Assert.Equal(1, PlayerPrefs.GetInt("isOpenShake"));
     }

@@ -164,14 +164,21 @@ namespace UnityEngine
 
         public static IEnumerable<GameObject> Roots() { return roots.ToArray(); }
 
-        /// <summary>The object at a path from a root ("Canvas/ShowRoot/Panel_main"), or null.</summary>
+        /// <summary>The object at a path from a root ("Canvas/ShowRoot/Panel_main"), or null. A number
+        /// in the path picks the child at that index, for copies that share a name.</summary>
         public static GameObject FindPath(string path)
         {
-            string first = path.Split('/')[0];
+            var parts = path.Split('/');
             foreach (var r in roots.OrderByDescending(r => r.activeInHierarchy))
             {
-                if (r.name != first) continue;
-                var t = path == first ? r.transform : r.transform.Find(path.Substring(first.Length + 1));
+                if (r.name != parts[0]) continue;
+                var t = r.transform;
+                foreach (var part in parts.Skip(1))
+                {
+                    int index;
+                    t = int.TryParse(part, out index) ? (index < t.childCount ? t.GetChild(index) : null) : t.Find(part);
+                    if (t == null) break;
+                }
                 if (t != null) return t.gameObject;
             }
             return null;
