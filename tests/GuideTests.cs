@@ -7,15 +7,6 @@ public class GuideTests
 {
     const string Root = "Canvas/ShowRoot/";
 
-    /// <summary>A start from LogoScene to the main screen with PlayerPrefs kept in the given file.</summary>
-    static void Start(string prefs)
-    {
-        World.Reset();
-        Environment.SetEnvironmentVariable("PLAYERPREFS_FILE", prefs);
-        Host.Start();
-        Host.Click("Canvas/SceneLoad/Loginbtn");
-        Engine.Run(3);
-    }
 
     static void Tap(int panel, int times)
     {
@@ -29,7 +20,7 @@ public class GuideTests
     {
         string prefs = Path.GetTempFileName();
         File.Delete(prefs);
-        Start(prefs);
+        World.Boot(prefs);
 
         Assert.NotNull(Engine.FindPath(Root + "Panel_FirstLead1/GuideListParent/step0"));
         Tap(1, 2 + 3 + 1); // two talks, the three tips of step 2, then on
@@ -52,7 +43,7 @@ public class GuideTests
         Assert.NotNull(Engine.FindPath(Root + "Panel_fazhan"));
         Assert.Empty(Engine.Errors);
 
-        Start(prefs);
+        World.Boot(prefs);
         Assert.NotNull(Engine.FindPath(Root + "Panel_main"));
         Assert.False(UIManager.Instance.IsPanel("Panel_FirstLead1"));
         File.Delete(prefs);
@@ -66,7 +57,7 @@ public class GuideTests
     {
         string prefs = Path.GetTempFileName();
         File.WriteAllText(prefs, saved == null ? "{}" : "{\"_BeginnerGuideIndex1\": \"" + saved + "\"}");
-        Start(prefs);
+        World.Boot(prefs);
 
         Assert.Equal(shown, Engine.FindPath(Root + "Panel_FirstLead1") != null);
         Assert.Empty(Engine.Errors);

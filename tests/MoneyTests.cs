@@ -64,26 +64,15 @@ public class MoneyTests
     [Fact]
     public void OfflineEarningsPayDoubleOnASecondStart()
     {
-        World.Reset();
         string file = Path.GetTempFileName();
-        Environment.SetEnvironmentVariable("PLAYERPREFS_FILE", file);
-        try
-        {
-            PlayerPrefs.SetString(DataManager.OfflineTime_Key, DateTime.Now.AddHours(-2).ToString());
-            Host.Start();
-            Host.Click("Canvas/SceneLoad/Loginbtn");
-            Engine.Run(3);
-            Assert.Equal("120", Txt("Panel_lixianshouyi/Txt_huanying3"));
-            Assert.Equal("240a", Txt("Panel_lixianshouyi/Txt_money"));
-            Host.Click("Canvas/ShowRoot/Panel_lixianshouyi/Btn_fanbei");
-            Assert.Equal("481a", Txt("Panel_main/imageIocn_Gold/GoldNumTxt"));
-            Assert.Equal(1, Data.DicDailyTaskData.Values.Single(t => t.data.taskLabel == TaskLabel.lixian).CurCompNum);
-        }
-        finally
-        {
-            Environment.SetEnvironmentVariable("PLAYERPREFS_FILE", null);
-            File.Delete(file);
-        }
+        File.WriteAllText(file, "{\"" + DataManager.OfflineTime_Key + "\": \"" + DateTime.Now.AddHours(-2) + "\"}");
+        World.Boot(file);
+        Assert.Equal("120", Txt("Panel_lixianshouyi/Txt_huanying3"));
+        Assert.Equal("240a", Txt("Panel_lixianshouyi/Txt_money"));
+        Host.Click("Canvas/ShowRoot/Panel_lixianshouyi/Btn_fanbei");
+        Assert.Equal("481a", Txt("Panel_main/imageIocn_Gold/GoldNumTxt"));
+        Assert.Equal(1, Data.DicDailyTaskData.Values.Single(t => t.data.taskLabel == TaskLabel.lixian).CurCompNum);
+        File.Delete(file);
     }
 
     [Theory]

@@ -10,11 +10,7 @@ public class SettingsTests
     /// <summary>A start from LogoScene to the main screen with PlayerPrefs kept in the given file.</summary>
     static void Start(string prefs)
     {
-        World.Reset();
-        Environment.SetEnvironmentVariable("PLAYERPREFS_FILE", prefs);
-        Host.Start();
-        Host.Click("Canvas/SceneLoad/Loginbtn");
-        Engine.Run(3);
+        World.Boot(prefs);
         Host.Click("Canvas/ShowRoot/Panel_main/Btn_setting");
     }
 

@@ -21,15 +21,6 @@ public class TaskTests
         Engine.Frame();
     }
 
-    /// <summary>A start with the PlayerPrefs kept in FILE, as a new process would make it.</summary>
-    static void Start(string file)
-    {
-        World.Reset();
-        Environment.SetEnvironmentVariable("PLAYERPREFS_FILE", file);
-        Host.Start();
-        Host.Click("Canvas/SceneLoad/Loginbtn");
-        Engine.Run(3);
-    }
 
     [Fact]
     public void SoldFruitCompletesTheDailyTaskAndItsClaimPaysOnce()
@@ -127,12 +118,12 @@ public class TaskTests
     {
         string file = Path.GetTempFileName();
         File.WriteAllText(file, "{}");
-        Start(file);
+        World.Boot(file);
         for (int i = 0; i < 100; i++) Data.CompDailyTask(TaskLabel.SellFruit);
         foreach (var key in new[] { DataManager.GameTime_Key, DataManager.DailyTask_Key, DataManager.EventCountdownMaxDays_key })
             PlayerPrefs.SetString(key, DateTime.Parse(PlayerPrefs.GetString(key)).AddDays(-1).ToString());
 
-        Start(file);
+        World.Boot(file);
         File.Delete(file);
         Assert.Equal(1, Data.GameTimeNum);
         Assert.Equal(0, Data.DicDailyTaskData["DailyTask-3"].CurCompNum);

@@ -28,10 +28,12 @@ public static class World
         type.GetField(field, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).SetValue(null, null);
     }
 
-    /// <summary>A new player's start, from LogoScene to the main screen.</summary>
-    public static void Boot()
+    /// <summary>A player's start, from LogoScene to the main screen; with PREFS the PlayerPrefs are
+    /// kept in that file, as a new process would find them.</summary>
+    public static void Boot(string prefs = null)
     {
         Reset();
+        Environment.SetEnvironmentVariable("PLAYERPREFS_FILE", prefs);
         Host.Start();
         Host.Click("Canvas/SceneLoad/Loginbtn");
         Engine.Run(3);
