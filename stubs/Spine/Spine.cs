@@ -10,7 +10,6 @@ namespace Spine
     public class TrackEntry
     {
         public string AnimationName { get; internal set; }
-        public bool Loop { get; internal set; }
     }
 
     public class AnimationState : ICopied
@@ -19,7 +18,7 @@ namespace Spine
 
         public TrackEntry SetAnimation(int trackIndex, string animationName, bool loop)
         {
-            return tracks[trackIndex] = new TrackEntry { AnimationName = animationName, Loop = loop };
+            return tracks[trackIndex] = new TrackEntry { AnimationName = animationName };
         }
 
         public TrackEntry GetCurrent(int trackIndex)
@@ -43,16 +42,12 @@ namespace Spine.Unity
     {
         public string initialSkinName;
 
-        /// <summary>The skin shown since the last Initialize.</summary>
-        public string Skin { get; private set; }
-
         internal AnimationState animationState = new AnimationState();
 
         /// <summary>Rebuilds the skeleton with initialSkinName; overwrite also starts a fresh
         /// animation state.</summary>
         public virtual void Initialize(bool overwrite, bool quiet = false)
         {
-            Skin = initialSkinName;
             if (overwrite) animationState = new AnimationState();
         }
     }

@@ -17,8 +17,6 @@ namespace UnityEngine.UI
 {
     public class Graphic : UIBehaviour
     {
-        public Color color { get; set; } = Color.white;
-        public bool raycastTarget { get; set; } = true;
         public RectTransform rectTransform { get { return transform as RectTransform; } }
     }
 

@@ -61,7 +61,7 @@ namespace UnityEngine
             messages.Clear(); cameras.Clear(); colliders.Clear(); sceneLoads.Clear(); Errors.Clear();
             Resources.cache.Clear();
             DG.Tweening.DOTween.tweens.Clear();
-            Time.time = 0; Time.fixedTime = 0; Time.deltaTime = FrameTime; Time.frameCount = 0; Time.timeScale = 1;
+            Time.time = 0; Time.fixedTime = 0; Time.deltaTime = FrameTime; Time.timeScale = 1;
             Input.Reset();
             Random.InitState(0);
             PlayerPrefs.Load();
@@ -93,7 +93,6 @@ namespace UnityEngine
                 sceneLoads.Remove(op);
                 SceneManager.Build(op.sceneName);
                 op.isDoneFlag = true;
-                op.progressValue = 1;
             }
             while (messages.Count > 0) Guard(messages.Dequeue());
             foreach (var b in pendingStart.ToArray())
@@ -131,7 +130,6 @@ namespace UnityEngine
             DG.Tweening.DOTween.Tick(Time.deltaTime);
             foreach (var b in live.ToArray()) if (b.isActiveAndEnabled) Call(b, "LateUpdate");
             Input.EndFrame();
-            Time.frameCount++;
         }
 
         /// <summary>Unity's UnitySendMessage: calls METHOD on the object named OBJECT in the next
@@ -262,16 +260,6 @@ namespace UnityEngine
             invokes.Add((target, method, Time.time + delay));
         }
 
-        internal static void CancelInvokes(MonoBehaviour target, string method)
-        {
-            invokes.RemoveAll(i => i.target == target && (method == null || i.method == method));
-        }
-
-        internal static bool IsInvoking(MonoBehaviour target, string method)
-        {
-            return invokes.Any(i => i.target == target && i.method == method);
-        }
-
         internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator routine)
         {
             if (owner.gameObject == null || !owner.gameObject.activeInHierarchy)
@@ -284,15 +272,6 @@ namespace UnityEngine
             coroutines.Add(c);
             Step(c);
             return c;
-        }
-
-        internal static void StopCoroutines(MonoBehaviour owner, IEnumerator routine)
-        {
-            foreach (var c in coroutines.Where(c => c.owner == owner && (routine == null || c.stack.Contains(routine))).ToArray())
-            {
-                c.done = true;
-                coroutines.Remove(c);
-            }
         }
 
         static void Step(Coroutine c)
@@ -363,13 +342,10 @@ namespace UnityEngine
     {
         internal string sceneName;
         internal bool isDoneFlag;
-        internal float progressValue;
 
         public bool allowSceneActivation { get; set; } = true;
 
         public virtual bool isDone { get { return isDoneFlag; } }
-
-        public float progress { get { return isDoneFlag ? 1 : progressValue; } }
 
         // Lets a pending operation finish before the coroutine that waits on it is checked.
         internal virtual void Settle() { }

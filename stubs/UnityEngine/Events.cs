@@ -8,8 +8,6 @@ namespace UnityEngine.Events
 {
     public delegate void UnityAction();
 
-    public delegate void UnityAction<T0>(T0 arg0);
-
     public abstract class UnityEventBase : ICopied
     {
         internal readonly List<(Object target, string method)> persistent = new List<(Object, string)>();
@@ -45,23 +43,6 @@ namespace UnityEngine.Events
         {
             InvokePersistent();
             foreach (var l in listeners.ToArray()) l();
-        }
-    }
-
-    public class UnityEvent<T0> : UnityEventBase
-    {
-        readonly List<UnityAction<T0>> listeners = new List<UnityAction<T0>>();
-
-        public void AddListener(UnityAction<T0> call) { listeners.Add(call); }
-
-        public void RemoveListener(UnityAction<T0> call) { listeners.Remove(call); }
-
-        public void RemoveAllListeners() { listeners.Clear(); }
-
-        public void Invoke(T0 arg)
-        {
-            InvokePersistent();
-            foreach (var l in listeners.ToArray()) l(arg);
         }
     }
 }

@@ -178,8 +178,6 @@ namespace UnityEngine
 
         public T[] GetComponents<T>() { return components.Where(c => !c.destroyed).OfType<T>().ToArray(); }
 
-        public T GetComponentInChildren<T>() { return transform.GetComponentInChildren<T>(); }
-
         public static GameObject Find(string name)
         {
             foreach (var root in Engine.Roots())
@@ -219,31 +217,10 @@ namespace UnityEngine
 
         public Component GetComponent(Type type) { return gameObject.GetComponent(type); }
 
-        public T GetComponentInChildren<T>()
-        {
-            foreach (var t in transform.Walk())
-            {
-                if (!t.gameObject.activeInHierarchy && t != transform) continue;
-                var c = t.gameObject.GetComponent<T>();
-                if (c != null) return c;
-            }
-            return default(T);
-        }
-
         public T[] GetComponentsInChildren<T>(bool includeInactive = false)
         {
             return transform.Walk().Where(t => includeInactive || t.gameObject.activeInHierarchy)
                 .SelectMany(t => t.gameObject.GetComponents<T>()).ToArray();
-        }
-
-        public T GetComponentInParent<T>()
-        {
-            for (var t = transform; t != null; t = t.parent)
-            {
-                var c = t.gameObject.GetComponent<T>();
-                if (c != null) return c;
-            }
-            return default(T);
         }
     }
 
@@ -275,12 +252,6 @@ namespace UnityEngine
             Engine.Schedule(this, methodName, time);
         }
 
-        public void CancelInvoke() { Engine.CancelInvokes(this, null); }
-
-        public void CancelInvoke(string methodName) { Engine.CancelInvokes(this, methodName); }
-
-        public bool IsInvoking(string methodName) { return Engine.IsInvoking(this, methodName); }
-
         public Coroutine StartCoroutine(IEnumerator routine) { return Engine.StartCoroutine(this, routine); }
 
         public Coroutine StartCoroutine(string methodName)
@@ -288,12 +259,6 @@ namespace UnityEngine
             var m = Engine.FindMethod(GetType(), methodName);
             return StartCoroutine((IEnumerator)m.Invoke(this, null));
         }
-
-        public void StopCoroutine(IEnumerator routine) { Engine.StopCoroutines(this, routine); }
-
-        public void StopAllCoroutines() { Engine.StopCoroutines(this, null); }
-
-        public static void print(object message) { Debug.Log(message); }
     }
 
     public class Transform : Component, IEnumerable
@@ -303,16 +268,11 @@ namespace UnityEngine
 
         public Vector3 localPosition { get; set; }
         public Vector3 localScale { get; set; } = Vector3.one;
-        public Quaternion localRotation { get; set; } = Quaternion.identity;
-        public Quaternion rotation { get { return localRotation; } set { localRotation = value; } }
-        public Vector3 eulerAngles { get; set; }
-        public Vector3 localEulerAngles { get; set; }
 
         internal virtual void CopyFrom(Transform other)
         {
             localPosition = other.localPosition;
             localScale = other.localScale;
-            localRotation = other.localRotation;
         }
 
         public Vector3 position
@@ -337,19 +297,6 @@ namespace UnityEngine
         {
             if (index < 0 || index >= children.Count) throw new UnityException("Transform child out of bounds");
             return children[index];
-        }
-
-        public int GetSiblingIndex() { return parentT == null ? 0 : parentT.children.IndexOf(this); }
-
-        public void SetAsLastSibling() { if (parentT != null) { parentT.children.Remove(this); parentT.children.Add(this); } }
-
-        public void SetAsFirstSibling() { if (parentT != null) { parentT.children.Remove(this); parentT.children.Insert(0, this); } }
-
-        public void SetSiblingIndex(int index)
-        {
-            if (parentT == null) return;
-            parentT.children.Remove(this);
-            parentT.children.Insert(Mathf.Clamp(index, 0, parentT.children.Count), this);
         }
 
         public void SetParent(Transform p) { SetParent(p, true); }
@@ -386,12 +333,6 @@ namespace UnityEngine
                 current = next;
             }
             return current;
-        }
-
-        public bool IsChildOf(Transform other)
-        {
-            for (var t = this; t != null; t = t.parentT) if (t == other) return true;
-            return false;
         }
 
         // This transform and every one below it, depth first, in child order.

@@ -23,7 +23,7 @@ namespace UnityEngine.SceneManagement
         /// <summary>Builds the scene in a later frame, once allowSceneActivation is true.</summary>
         public static AsyncOperation LoadSceneAsync(string sceneName)
         {
-            var op = new AsyncOperation { sceneName = sceneName, progressValue = 0.9f };
+            var op = new AsyncOperation { sceneName = sceneName };
             Engine.sceneLoads.Add(op);
             return op;
         }

@@ -73,7 +73,6 @@ namespace UnityEngine
         public AudioClip clip { get; set; }
         public bool loop { get; set; }
         public bool isPlaying { get; private set; }
-        public float pitch { get; set; } = 1;
 
         /// <summary>The clips played so far, for a host that listens.</summary>
         public readonly List<string> played = new List<string>();
@@ -153,7 +152,6 @@ namespace UnityEngine
     public class Camera : Behaviour
     {
         public float orthographicSize { get; set; } = 5;
-        public bool orthographic { get; set; } = true;
 
         public Camera() { Engine.cameras.Add(this); }
 
