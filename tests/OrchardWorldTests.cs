@@ -46,10 +46,8 @@ public class OrchardWorldTests
         World.Boot();
         Host.Tap(path);
 
-        if (Resources.Load<GameObject>("Prefabs/" + panel) != null)
-            Assert.True(Shown("Canvas/ShowRoot/" + panel));
-        else // that panel's layout belongs to another issue: the tap got as far as opening it
-            Assert.Contains("UIManager.OpenPanel", Engine.Errors.Single());
+        Assert.True(Shown("Canvas/ShowRoot/" + panel));
+        Assert.Empty(Engine.Errors);
     }
 
     [Fact]
