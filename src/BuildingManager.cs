@@ -226,17 +226,13 @@ public class BuildingManager: MonoBehaviour
                 else if (priceOnly_newUnit < price_newUnit)
                 {
                     int x = price_newUnit - priceOnly_newUnit;
-                    // The unit gap is limited to 0..2 before the stored total drops that many
-                    // units. It is then scaled by 1000 per unit and priceOnly is added.
-                    x = Mathf.Clamp(x, 0, 2);
-                    price_newUnit -= x;
+                    // priceOnly is scaled to the total's unit, 1000 per unit, and added.
                     float num = Mathf.Pow(1000, x);
                     while (x < 0)
                     {
                         num = num * 10;
                     }
-                    price_Max = price_Max * num;
-                    price_Max = price_Max + priceOnly_Max;
+                    price_Max = price_Max + priceOnly_Max / num;
                 }
 
                 price = fruitTreesData.calculatingUnit2(price_Max, price_newUnit);
@@ -276,8 +272,8 @@ public class BuildingManager: MonoBehaviour
                 else if (priceOnly_newUnit > price_newUnit)
                 {
                     int x = priceOnly_newUnit - price_newUnit;
-                    float num = priceOnly_Max * Mathf.Pow(1000, x);
-                    price_Max = price_Max + num;
+                    price_newUnit += x;
+                    price_Max = priceOnly_Max + price_Max / Mathf.Pow(1000, x);
                 }
                 else if (priceOnly_newUnit < price_newUnit)
                 {
@@ -298,7 +294,9 @@ public class BuildingManager: MonoBehaviour
 
     /// <summary>
     /// Sums getIncome() by converting both values down to the lower unit, a factor of 1000 per
-    /// step. For example, 3 (unit 2) plus 400 (unit 1) gives 3*1000+400 = 3400 at unit 1.
+    /// step. For example, 3 (unit 2) plus 400 (unit 1) gives 3*1000+400 = 3400 at unit 1. Across
+    /// two or more units the lower value is scaled up to the higher unit instead, so the float
+    /// stays in range.
     /// </summary>
     public string getVisitorsMax_Main()
     {
@@ -331,9 +329,7 @@ public class BuildingManager: MonoBehaviour
                     }
                     else
                     {
-                        price_newUnit -= 2;
-                        float num = priceOnly_Max * 1000000;
-                        price_Max = price_Max + num;
+                        price_Max = priceOnly_Max + price_Max / Mathf.Pow(1000, x);
                     }
                 }
                 else if ((price_newUnit - priceOnly_newUnit) == 1)
@@ -343,8 +339,7 @@ public class BuildingManager: MonoBehaviour
                 }
                 else
                 {
-                    price_newUnit -= 2;
-                    price_Max = price_Max * 1000000 + priceOnly_Max;
+                    price_Max = price_Max + priceOnly_Max / Mathf.Pow(1000, price_newUnit - priceOnly_newUnit);
                 }
 
                 // calculatingUnit2 is expected to renormalise the mantissa into its unit after
@@ -393,9 +388,7 @@ public class BuildingManager: MonoBehaviour
                     }
                     else
                     {
-                        price_newUnit -= 2;
-                        float num = priceOnly_Max * 1000000;
-                        price_Max = price_Max + num;
+                        price_Max = priceOnly_Max + price_Max / Mathf.Pow(1000, x);
                     }
                 }
                 else if ((price_newUnit - priceOnly_newUnit) == 1)
@@ -405,8 +398,7 @@ public class BuildingManager: MonoBehaviour
                 }
                 else
                 {
-                    price_newUnit -= 2;
-                    price_Max = price_Max * 1000000 + priceOnly_Max;
+                    price_Max = price_Max + priceOnly_Max / Mathf.Pow(1000, price_newUnit - priceOnly_newUnit);
                 }
 
                 price = fruitTreesData.calculatingUnit2(price_Max, price_newUnit);

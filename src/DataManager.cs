@@ -479,8 +479,9 @@ public class DataManager
         else
         {
             // The result stays in the player's unit. The +num and the -1 or -num cancel out, so 5 at
-            // unit 1 plus 2 at unit 2 gives 5 + 2000 = 2005 at unit 1. A gap of two or more scales
-            // by 1000 per unit step.
+            // unit 1 plus 2 at unit 2 gives 5 + 2000 = 2005 at unit 1. A gap of two or more moves
+            // the balance up to the added unit instead, 1000 per unit step, so the float stays in
+            // range.
             if (addunit > playGlodunit)
             {
                 int num = addunit - playGlodunit;
@@ -493,13 +494,15 @@ public class DataManager
                 else
                 {
                     playGlodnum -= num;
-                    playGlodnum += addNum * Mathf.Pow(1000, num);
+                    playGlodnum = playGlodnum / Mathf.Pow(1000, num) + addNum;
+                    playGlodunit = addunit;
                 }
             }
             else
             {
                 // The player's balance drops to the added amount's unit: 3 at unit 2 plus 40 at
-                // unit 1 gives 3040 at unit 1.
+                // unit 1 gives 3040 at unit 1. Across two or more units the amount is scaled to
+                // the balance's unit instead, 1000 per step.
                 if ((playGlodunit - addunit) == 1)
                 {
                     playGlodunit -= 1;
@@ -508,8 +511,7 @@ public class DataManager
                 }
                 else
                 {
-                    playGlodunit -= 2;
-                    playGlodnum = playGlodnum * 1000000 + addNum;
+                    playGlodnum = playGlodnum + addNum / Mathf.Pow(1000, playGlodunit - addunit);
 
                 }
             }
@@ -555,8 +557,7 @@ public class DataManager
                     }
                     else
                     {
-                        playGlodunit -= 2;
-                        playGlodnum = playGlodnum * 1000000 - addNum;
+                        playGlodnum = playGlodnum - addNum / Mathf.Pow(1000, num);
                     }
 
                 }
@@ -569,8 +570,7 @@ public class DataManager
                     }
                     else
                     {
-                        playGlodunit -= 2;
-                        playGlodnum = playGlodnum * 1000000 - addNum;
+                        playGlodnum = playGlodnum - addNum / Mathf.Pow(1000, num);
                     }
                 }
             }

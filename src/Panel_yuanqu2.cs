@@ -96,10 +96,14 @@ public class Panel_yuanqu2 : Panel_yuanquUnit
         text_GoldNum.text = fruitTreesData.GetShowStr(parkData.Unlockconsumption);
 
 
-        // An orchard that is already growing hides all unlock buttons.
+        // An orchard that is already growing hides all unlock buttons and a park shown before's
+        // requirement hints.
         if (data.GrowingNumber > 0)
         {
             Btn_buzu.gameObject.SetActive(false);
+            Btn_zhiqian.gameObject.SetActive(false);
+            img_bumanzuObj1.SetActive(false);
+            img_bumanzuObj2.SetActive(false);
             State33();
 
         }

@@ -2,8 +2,7 @@ using UnityEngine;
 
 /// <summary>
 /// Runtime state for one task. Counts and claim flags live in PlayerPrefs under keys built from
-/// taskLabel, a suffix and TaskID. TaskType is not part of the key, so tasks of different types
-/// with the same label and ID share saved progress.
+/// taskType, taskLabel, a suffix and TaskID, so each task keeps its own saved progress.
 /// </summary>
 public class TaskDataIns
 {
@@ -35,9 +34,9 @@ public class TaskDataIns
     public TaskDataIns(TaskData data)
     {
         this.data = data;
-        // For example, "SellFruit_TaskCurCompNumKey4".
-        CurCompNumKey = string.Format("{0}{1}{2}", data.taskLabel, TaskData.TaskCurCompNumKey, data.TaskID);
-        CurisReceiveKey = string.Format("{0}{1}{2}",data.taskLabel, TaskData.TaskReceiveKey, data.TaskID);
+        // For example, "SevenDaysTaskSellFruit_TaskCurCompNumKey4".
+        CurCompNumKey = string.Format("{0}{1}{2}{3}", data.taskType, data.taskLabel, TaskData.TaskCurCompNumKey, data.TaskID);
+        CurisReceiveKey = string.Format("{0}{1}{2}{3}", data.taskType, data.taskLabel, TaskData.TaskReceiveKey, data.TaskID);
         // This stores the achievement level, which starts at 1. MaxCompNum is multiplied by it, so
         // the target grows after each claim.
         AchievementCompKey = string.Format("{0}{1}{2}", data.taskLabel, TaskType.AchievementTask, data.TaskID);

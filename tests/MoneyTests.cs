@@ -78,9 +78,10 @@ public class MoneyTests
     [Theory]
     [InlineData("1X1", "2X1", 3, 1)]
     [InlineData("5X1", "2X2", 2.005, 2)]
-    [InlineData("5X1", "2X4", 2, 4)]
+    [InlineData("5X1", "2X20", 2, 20)]
     [InlineData("3X2", "40X1", 3.04, 2)]
     [InlineData("800X0", "600X0", 1.4, 1)]
+    [InlineData("1X3", "900X0", 1, 3)]
     public void GoldAddsAcrossUnits(string have, string add, double num, int unit)
     {
         World.Reset();
@@ -94,6 +95,8 @@ public class MoneyTests
     [InlineData("1.5X2", "1.2X2", 300, 1)]
     [InlineData("5X2", "3X1", 4.997, 2)]
     [InlineData("2X1", "500X0", 1.5, 1)]
+    [InlineData("1X3", "900X0", 999.999, 2)]
+    [InlineData("1X20", "900X1", 999.999, 19)]
     public void GoldSubtractsWithBorrow(string have, string cost, double num, int unit)
     {
         World.Reset();
@@ -138,5 +141,16 @@ public class MoneyTests
         Assert.Equal(1, (int)fruitTreesData.GetNumOrUnitNum(building.getTotalRevenue(), 1));
         Assert.Equal(2.6, fruitTreesData.GetNumOrUnitNum(building.getVisitorsMax(), 0), 3);
         Assert.Equal(1, (int)fruitTreesData.GetNumOrUnitNum(building.getVisitorsMax(), 1));
+
+        // A bred pear 9.8122 at unit 4 and an apple 489.6 three units below: the apple adds 489.6
+        // at unit 1, not at unit 2.
+        building.DicTionOrchard[0].TrainingLV = 700;
+        building.DicTionOrchard[1].TrainingLV = 75;
+        Assert.Equal(98.122, fruitTreesData.GetNumOrUnitNum(building.getTotalRevenue(), 0), 3);
+        // Incomes of 3.036 at unit 4 and 864 at unit 1.
+        building.DicTionOrchard[0].TrainingLV = 650;
+        building.DicTionOrchard[1].TrainingLV = 50;
+        Assert.Equal(3.036, fruitTreesData.GetNumOrUnitNum(building.getVisitorsMax_Main(), 0), 3);
+        Assert.Equal(4, (int)fruitTreesData.GetNumOrUnitNum(building.getVisitorsMax_Main(), 1));
     }
 }

@@ -59,6 +59,13 @@ public class OrchardTests
         Data.GoldnumStr = "1.00X2";
         Host.Click(Show + "Panel_main/Btn_yuanqu");
         Assert.False(Shown("Panel_yuanqu/InsObjParent/Panel_yuanquUnit(Clone)/NoUnlockObj"));
+
+        // The growing pear park shows none of the blocked peach park's hints.
+        UIManager.Instance.OpenPanel("Panel_yuanqu2", 2);
+        Host.Click(Show + "Panel_yuanqu2/btn_Colose");
+        UIManager.Instance.OpenPanel("Panel_yuanqu2", 0);
+        Assert.False(Shown("Panel_yuanqu2/img_bumanzuObj2"));
+        Assert.False(Shown("Panel_yuanqu2/Btn_zhiqian"));
         Assert.Empty(Engine.Errors);
     }
 

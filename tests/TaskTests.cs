@@ -114,6 +114,22 @@ public class TaskTests
     }
 
     [Fact]
+    public void ASevenDayTaskKeepsItsOwnProgressBesideTheTenDayTaskWithItsId()
+    {
+        string file = Path.GetTempFileName();
+        File.WriteAllText(file, "{}");
+        World.Boot(file);
+        for (int i = 0; i < 100; i++) Data.CompTenDaysTask(TaskLabel.SellFruit);
+        Data.DicTenDaysTaskData["TenDaysTask-4"].GetRewards(Panel("Panel_main"));
+
+        World.Boot(file);
+        File.Delete(file);
+        Assert.True(Data.DicTenDaysTaskData["TenDaysTask-4"].isReceive);
+        Assert.Equal(0, Data.DicSevenDaysTaskData["SevenDaysTask-4"].CurCompNum);
+        Assert.False(Data.DicSevenDaysTaskData["SevenDaysTask-4"].isReceive);
+    }
+
+    [Fact]
     public void OnTheSecondDayDailyTasksResetAndThatDaysCashOutIsClaimed()
     {
         string file = Path.GetTempFileName();
