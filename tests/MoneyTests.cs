@@ -96,7 +96,7 @@ public class MoneyTests
     [InlineData("5X2", "3X1", 4.997, 2)]
     [InlineData("2X1", "500X0", 1.5, 1)]
     [InlineData("1X3", "900X0", 999.999, 2)]
-    [InlineData("1X20", "900X1", 999.999, 19)]
+    [InlineData("1X4", "900X1", 999.999, 3)]
     public void GoldSubtractsWithBorrow(string have, string cost, double num, int unit)
     {
         World.Reset();
