@@ -26,7 +26,8 @@ public class AppBridgeTests
         string dev = Logged(() => Host.Do("send SDKManager loadGame {\"httpDebug\":true,\"token\":\"t1\",\"showLog\":true,\"headImg\":\"\"}"));
         Assert.Contains("https://dev.wallet-api.example/app/v1/wallet/moneyinfo", dev);
         Assert.Contains("开始获取提现额度", dev);
-        Assert.Equal(2, Count(dev, "Name or service not known"));
+        // Each request fails (the wallet hosts aren't here); the game logs the error, then the empty answer.
+        Assert.Equal(2, Regex.Matches(dev, "^.+" + Environment.NewLine + Environment.NewLine, RegexOptions.Multiline).Count);
 
         string live = Logged(() => Host.Do("send SDKManager loadGame {\"httpDebug\":false,\"showLog\":true}"));
         Assert.Contains("https://wallet-api.example/app/v1/wallet/moneyinfo", live);

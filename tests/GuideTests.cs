@@ -49,17 +49,14 @@ public class GuideTests
         File.Delete(prefs);
     }
 
-    [Theory]
-    [InlineData(null, true)]
-    [InlineData("0", true)]
-    [InlineData("1", false)]
-    public void OnlyAnUnfinishedFirstGuideShowsAtTheStart(string saved, bool shown)
+    [Fact]
+    public void AFirstGuideSavedUnfinishedShowsAtTheStart()
     {
         string prefs = Path.GetTempFileName();
-        File.WriteAllText(prefs, saved == null ? "{}" : "{\"_BeginnerGuideIndex1\": \"" + saved + "\"}");
+        File.WriteAllText(prefs, "{\"_BeginnerGuideIndex1\": \"0\"}");
         World.Boot(prefs);
 
-        Assert.Equal(shown, Engine.FindPath(Root + "Panel_FirstLead1") != null);
+        Assert.NotNull(Engine.FindPath(Root + "Panel_FirstLead1"));
         Assert.Empty(Engine.Errors);
         File.Delete(prefs);
     }

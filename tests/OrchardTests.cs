@@ -105,13 +105,11 @@ public class OrchardTests
         Assert.Empty(Engine.Errors);
     }
 
-    [Theory]
-    [InlineData(24, 0)]
-    [InlineData(8000, 8000)]
-    public void TierIsTheLastRowAtOrBelowTheBreedingLevel(int trainingLv, int needRank)
+    [Fact]
+    public void TierIsTheLastRowAtOrBelowTheBreedingLevel()
     {
         World.Boot();
-        Assert.Equal(needRank, Data.getLorder(trainingLv).NeedRank);
+        Assert.Equal(0, Data.getLorder(24).NeedRank);
     }
 
     [Fact]

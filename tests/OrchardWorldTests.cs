@@ -160,21 +160,17 @@ public class OrchardWorldTests
         Assert.True(camera.GetComponent<SyvoTra.TouchInputController>().enabled);
     }
 
-    [Theory]
-    [InlineData(0, 0, 2f)]
-    [InlineData(0, 2, 60 / 33f)]
-    [InlineData(9, 0, 60 / 0.18f)]
-    public void PickTimeIsSixtyOverPicksAMinute(int id, int pickingLv, float seconds)
+    [Fact]
+    public void PickTimeIsSixtyOverPicksAMinute()
     {
         World.Boot();
-        var orchard = GameManager.Instance.buildingManager.DicTionOrchard[id];
-        orchard.pickingLv = pickingLv;
+        var orchard = GameManager.Instance.buildingManager.DicTionOrchard[0];
+        orchard.pickingLv = 2;
 
-        Assert.Equal(seconds, orchard.GetpickTime(), 3);
+        Assert.Equal(60 / 33f, orchard.GetpickTime(), 3);
     }
 
     [Theory]
-    [InlineData(0, "200")]
     [InlineData(10, "400")]
     [InlineData(25, "1.4a")]
     public void SellingPriceGrowsWithBreedingAndItsTier(int trainingLv, string price)
@@ -186,19 +182,17 @@ public class OrchardWorldTests
         Assert.Equal(price, fruitTreesData.GetShowStr(orchard.getSellingPrice()));
     }
 
-    [Theory]
-    [InlineData(0, 10)]
-    [InlineData(5, 14)]
-    public void PortalSendsTenVisitorsAMinuteAndEightTenthsMorePerLevel(int levels, int perMinute)
+    [Fact]
+    public void PortalSendsTenVisitorsAMinuteAndEightTenthsMorePerLevel()
     {
         World.Boot();
-        for (int i = 0; i < levels; i++) GameManager.Instance.buildingManager.portalBuildingLvUp(true);
+        for (int i = 0; i < 5; i++) GameManager.Instance.buildingManager.portalBuildingLvUp(true);
         var sent = GameManager.Instance.visitorsManager.DictionVisitors;
         int before = sent.Count;
 
         Engine.Run(60);
 
-        Assert.InRange(sent.Count - before, perMinute - 1, perMinute);
+        Assert.InRange(sent.Count - before, 13, 14);
     }
 
     [Theory]

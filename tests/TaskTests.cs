@@ -44,7 +44,9 @@ public class TaskTests
     [Fact]
     public void AchievementClaimRaisesLevelAndTargetAsARestartReadsThem()
     {
-        World.Boot();
+        string file = Path.GetTempFileName();
+        File.WriteAllText(file, "{}");
+        World.Boot(file);
         Data.CompAchievementTask(TaskLabel.shengjizhuangshi);
         Data.CompAchievementTask(TaskLabel.shengjizhuangshi);
         Host.Click("Canvas/ShowRoot/Panel_main/Btn_renwu");
@@ -59,8 +61,10 @@ public class TaskTests
         Click(row, "but_lingqu");
         Assert.Equal("累计解锁或升级3次装饰", Txt(row, "TipDec"));
         Assert.True(Shown(row, "but_jinxing"));
-        var reread = new TaskDataIns(new AchievementTaskData(3, "累计解锁或升级", 1, 10, 0, TaskLabel.shengjizhuangshi,
-            RewardType.Gold, "次装饰", TaskType.AchievementTask));
+
+        World.Boot(file);
+        File.Delete(file);
+        var reread = Data.DicAchievementTaskData["AchievementTask-3"];
         Assert.Equal(3, reread.data.MaxCompNum);
         Assert.False(reread.isComplete);
     }
