@@ -44,7 +44,7 @@ public static class Host
                 Engine.SendMessage(parts[1], parts[2], parts.Length > 3 ? parts[3] : "");
                 Engine.Frame();
                 return "";
-            default: return "unknown action: " + line;
+            default: return "unknown action: " + line + Environment.NewLine;
         }
     }
 

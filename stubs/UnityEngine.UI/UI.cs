@@ -1,6 +1,5 @@
 // Stand-in for UnityEngine.UI: the graphics keep what the scripts set (text, sprite, fill, value)
 // so that a host can show them, and a Button runs onClick when the EventSystem clicks it.
-using System;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;
 using UnityEngine.Rendering;
@@ -49,10 +48,7 @@ namespace UnityEngine.UI
         public virtual bool IsRaycastLocationValid(Vector2 sp, Camera eventCamera) { return true; }
     }
 
-    public class Selectable : UIBehaviour
-    {
-        public bool interactable { get; set; } = true;
-    }
+    public class Selectable : UIBehaviour { }
 
     public class Button : Selectable, IPointerClickHandler
     {
@@ -62,7 +58,7 @@ namespace UnityEngine.UI
 
         public void OnPointerClick(PointerEventData eventData)
         {
-            if (IsActive() && interactable) onClick.Invoke();
+            if (IsActive()) onClick.Invoke();
         }
     }
 
@@ -118,10 +114,9 @@ namespace UnityEngine.UI
 
 namespace UnityEngine.Rendering
 {
-    public enum StencilOp { Keep, Zero, Replace }
+    public enum StencilOp { Keep }
 
-    public enum CompareFunction { Disabled, Never, Less, Equal, LessEqual, Greater, NotEqual, GreaterEqual, Always }
+    public enum CompareFunction { Equal }
 
-    [Flags]
-    public enum ColorWriteMask { Alpha = 1, Blue = 2, Green = 4, Red = 8, All = 15 }
+    public enum ColorWriteMask { All = 15 }
 }

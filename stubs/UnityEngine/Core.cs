@@ -143,7 +143,6 @@ namespace UnityEngine
         public static float deltaTime { get; internal set; } = Engine.FrameTime;
         public static float time { get; internal set; }
         public static float fixedTime { get; internal set; }
-        public static int frameCount { get; internal set; }
         public static float timeScale { get; set; } = 1;
     }
 

@@ -1,6 +1,6 @@
 // Stand-in for Unity's serialized prefabs and scenes: builds objects from the plain layout files
-// (one node a line, two spaces a level; see shared DESIGN.md), binds references by name, and copies
-// a tree for Instantiate.
+// (one node a line, two spaces a level; see README.md, Layout files), binds references by name,
+// and copies a tree for Instantiate.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -228,7 +228,6 @@ namespace UnityEngine
         {
             var go = new GameObject(src.name, src.transform is RectTransform);
             go.activeSelfFlag = src.activeSelfFlag;
-            go.tag = src.tag;
             go.transform.CopyFrom(src.transform);
             map[src] = go;
             map[src.transform] = go.transform;

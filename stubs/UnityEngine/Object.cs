@@ -89,7 +89,6 @@ namespace UnityEngine
     {
         internal readonly List<Component> components = new List<Component>();
         internal bool activeSelfFlag = true;
-        internal bool wasActive;
         internal bool isAsset;
         internal bool keepOnLoad;
 
@@ -128,8 +127,6 @@ namespace UnityEngine
         {
             get { return !destroyed && !isAsset && activeSelfFlag && (transform.parent == null || transform.parent.gameObject.activeInHierarchy); }
         }
-
-        public string tag { get; set; } = "Untagged";
 
         public void SetActive(bool value)
         {
@@ -210,8 +207,6 @@ namespace UnityEngine
             get { return gameObject?.name; }
             set { if (gameObject != null) gameObject.name = value; }
         }
-
-        public string tag { get { return gameObject.tag; } set { gameObject.tag = value; } }
 
         public T GetComponent<T>() { return gameObject.GetComponent<T>(); }
 

@@ -90,9 +90,7 @@ namespace UnityEngine
 
     public class Animator : Behaviour
     {
-        public string current;
-
-        public void Play(string stateName) { current = stateName; }
+        public void Play(string stateName) { }
     }
 
     public class Canvas : Behaviour { }
