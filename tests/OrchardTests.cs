@@ -130,6 +130,10 @@ public class OrchardTests
             Assert.True(Shown("Panel_zaipei/" + row + "/MaxLVObj"));
             Assert.False(Shown("Panel_zaipei/" + row + "/button"));
         }
+
+        // The top income, forty units up, stays a number.
+        Host.Click(Show + "Panel_main/Btn_xinxi");
+        Assert.Equal("访客最大收入：" + fruitTreesData.GetShowStr(Park(0).getSellingPrice()), Text("Panel_xinxi/Txt_fangkeshourushu"));
         Assert.Empty(Engine.Errors);
     }
 
