@@ -1,3 +1,4 @@
+using System.Globalization;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -54,7 +55,7 @@ public class Img_BGUnit : MonoBehaviour
                 num = num / 1000;
             }
 
-            Price = string.Format("{0}X{1}", num, unit);
+            Price = string.Format(CultureInfo.InvariantCulture, "{0}X{1}", num, unit);
 
             GoldNUm.text = fruitTreesData.GetShowStr(Price);
         }
@@ -81,7 +82,7 @@ public class Img_BGUnit : MonoBehaviour
             num = num / 1000;
         }
 
-        Price = string.Format("{0}X{1}", num, unit);
+        Price = string.Format(CultureInfo.InvariantCulture, "{0}X{1}", num, unit);
 
         GoldNUm.text = fruitTreesData.GetShowStr(Price);
 

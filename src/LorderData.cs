@@ -68,10 +68,10 @@ public class LorderData
         keyValuePairs.Add(5000, new LorderTable(5000, "17.6X21", 1, "100b", 5500, 4, 5, "sprits/icon/img_jieji5", "sprits/icon/img_jieji5"));
         //--------------------------十亿---------------
         keyValuePairs.Add(5500, new LorderTable(5500, "1.76X24", 1, "300b", 6000, 5, 1, "sprits/icon/img_jieji5", "sprits/icon/img_jieji6"));
-        keyValuePairs.Add(6000, new LorderTable(6000, "528X26", 1, "500b", 6000, 1, 2, "sprits/icon/img_jieji6", "sprits/icon/img_jieji6"));
-        keyValuePairs.Add(6500, new LorderTable(6500, "264X29", 1, "800b", 6500, 2, 3, "sprits/icon/img_jieji6", "sprits/icon/img_jieji6"));
-        keyValuePairs.Add(7000, new LorderTable(7000, "221X32", 1, "20c", 7000, 3, 4, "sprits/icon/img_jieji6", "sprits/icon/img_jieji6"));//参考32位10亿（16+16）
-        keyValuePairs.Add(7500, new LorderTable(7500, "4.42X36", 1, "200c", 7500, 4, 5, "sprits/icon/img_jieji6", "sprits/icon/img_jieji6"));
+        keyValuePairs.Add(6000, new LorderTable(6000, "528X26", 1, "500b", 6500, 1, 2, "sprits/icon/img_jieji6", "sprits/icon/img_jieji6"));
+        keyValuePairs.Add(6500, new LorderTable(6500, "264X29", 1, "800b", 7000, 2, 3, "sprits/icon/img_jieji6", "sprits/icon/img_jieji6"));
+        keyValuePairs.Add(7000, new LorderTable(7000, "221X32", 1, "20c", 7500, 3, 4, "sprits/icon/img_jieji6", "sprits/icon/img_jieji6"));//参考32位10亿（16+16）
+        keyValuePairs.Add(7500, new LorderTable(7500, "4.42X36", 1, "200c", 8000, 4, 5, "sprits/icon/img_jieji6", "sprits/icon/img_jieji6"));
         // Last row: ShowRatio is a text label rather than a number, and no key follows 8000.
         keyValuePairs.Add(8000, new LorderTable(8000, "884X39", 1, "满级", 8000, 5, 1, "sprits/icon/img_jieji6", "sprits/icon/img_jieji6"));//满阶
     }

@@ -1,3 +1,4 @@
+using System.Globalization;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -49,7 +50,7 @@ public class Panel_lixianshouyi : PanelBase
             NUMA /= 1000f;
             Unitnum++;
         }
-        AddGoldNum = string.Format("{0}X{1}",NUMA,Unitnum);
+        AddGoldNum = string.Format(CultureInfo.InvariantCulture, "{0}X{1}",NUMA,Unitnum);
         // Doubles the normalised value for the double reward, then renormalises. For example, 600
         // becomes 1200, then 1.2 with one more unit step.
         NUMA *=2;
@@ -59,7 +60,7 @@ public class Panel_lixianshouyi : PanelBase
             NUMA /= 1000f;
             Unitnum++;
         }
-        AddGoldNum2 = string.Format("{0}X{1}", NUMA, Unitnum);
+        AddGoldNum2 = string.Format(CultureInfo.InvariantCulture, "{0}X{1}", NUMA, Unitnum);
 
 
         Txt_money.text = fruitTreesData.GetShowStr(AddGoldNum);

@@ -1,3 +1,4 @@
+using System.Globalization;
 using UnityEngine;
 
 /// <summary>
@@ -206,7 +207,7 @@ public class TaskDataIns
                 rt *= rtTemp;
                 for (; rt >= 1000; rt /= 1000)
                     rtIndex++;
-                GameManager.Instance.dataManager.AddGoldNum_X(string.Format("{0}X{1}", rt, rtIndex));
+                GameManager.Instance.dataManager.AddGoldNum_X(string.Format(CultureInfo.InvariantCulture, "{0}X{1}", rt, rtIndex));
                 GameManager.Instance.panel_money.ui_AddGold(Camera.main.ScreenToWorldPoint(transform.GetComponent<RectTransform>().position));
             }
         }

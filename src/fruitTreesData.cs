@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using UnityEngine;
  
 public class fruitTreesData 
@@ -63,7 +64,7 @@ public class fruitTreesData
     public static float GetNumOrUnitNum(string strNumber, int indedXorX)
     {
         string[] vs = strNumber.Split('X');
-        float val = float.Parse(vs[0]);
+        float val = float.Parse(vs[0], CultureInfo.InvariantCulture);
         int Num = int.Parse(vs[1]);
         if (indedXorX == 0)
         {
@@ -83,7 +84,7 @@ public class fruitTreesData
     public static string GetShowStr(string strNumber)
     {
         string[] vs = strNumber.Split('X');
-        float val = float.Parse(vs[0]);
+        float val = float.Parse(vs[0], CultureInfo.InvariantCulture);
         if (vs[1] == "0")
         {
             if (val == 0)
@@ -105,15 +106,18 @@ public class fruitTreesData
         var str1 = GameManager.Instance.GetUnitStr(unit);
 
         string sFurStr = string.Empty;
-        // Below 100 the value keeps one decimal, so it shows as "2.5" plus the unit text. At 100
-        // or more the decimals are cut off by the int cast.
+        // Below 100 the value keeps one decimal, so it shows as "2.5" plus the unit text, and zero
+        // shows as "0". At 100 or more the decimals are cut off by the int cast.
         if (val < 100)
         {
             if (val == 0)
             {
                 sFurStr = "0";
             }
-            sFurStr = string.Format("{0:0.0}{1}", val, str1);
+            else
+            {
+                sFurStr = string.Format("{0:0.0}{1}", val, str1);
+            }
         }
         else
         {
@@ -131,8 +135,8 @@ public class fruitTreesData
         while (Num > 1000)
         {
             Num = Num / 1000;
-            w = count;
             count++;
+            w = count;
         }
         var str1 = GameManager.Instance.GetUnitStr(w + Ounit);
         if (Num > 100) { return string.Format("{0}{1}", ((int)Num), str1); }
@@ -156,7 +160,7 @@ public class fruitTreesData
             Ounit++;
             w++;//处理多次整除的循环
         }
-        return string.Format("{0}X{1}", (Num), Ounit);
+        return string.Format(CultureInfo.InvariantCulture, "{0}X{1}", (Num), Ounit);
     }
 
     public static string NumIAddition(string leftNums, string RightNums)

@@ -1,3 +1,4 @@
+using System.Globalization;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -145,7 +146,7 @@ public class meiriUnit : MonoBehaviour
          }
 
          // Rebuilt as "numberXunit" so GetShowStr can format it.
-         GoldStr = string.Format($"{goldNumValue}X{goldNumUint}");
+         GoldStr = string.Format(CultureInfo.InvariantCulture, "{0}X{1}", goldNumValue, goldNumUint);
 
          Addicon_piao.text = string.Format($"+{fruitTreesData.GetShowStr(GoldStr)}");
          Addicon_res.text = string.Format($"+{fruitTreesData.GetShowStr(GoldStr)}");

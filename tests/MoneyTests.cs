@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using UnityEngine;
@@ -128,6 +129,26 @@ public class MoneyTests
         World.Reset();
         SequenceTable.Init(GameManager.Instance.NumberToString);
         Assert.Equal(shown, fruitTreesData.GetShowStr(gold));
+    }
+
+    [Fact]
+    public void RatesAndIncomesReadTheSameUnderACommaLocale()
+    {
+        var culture = CultureInfo.CurrentCulture;
+        CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+        try
+        {
+            World.Boot();
+            Assert.Equal("2,0a/分钟", Txt("Panel_main/Txt_sulv"));
+            // The apple's 2.4 at unit 1 is read from the table, and the sum 2.6 written and read back.
+            GameManager.Instance.buildingManager.DicTionOrchard[1].GrowingNumber = 1;
+            Host.Click("Canvas/ShowRoot/Panel_main/Btn_xinxi");
+            Assert.Equal("访客最大收入：2,6a", Txt("Panel_xinxi/Txt_fangkeshourushu"));
+        }
+        finally
+        {
+            CultureInfo.CurrentCulture = culture;
+        }
     }
 
     [Fact]

@@ -110,6 +110,11 @@ public class OrchardTests
     {
         World.Boot();
         Assert.Equal(0, Data.getLorder(24).NeedRank);
+
+        // The bar runs to the next tier.
+        Park(0).TrainingLV = 6200;
+        Host.Click(Show + "Panel_main/Btn_peiyu");
+        Assert.Equal("6500", Text("Panel_zaipei/img_JiejiBg/MaxLv"));
     }
 
     [Fact]
