@@ -92,9 +92,9 @@ public class Panel_fazhan : PanelBase
             diamondImage.SetActive(true);
             GoldImage.gameObject.SetActive(false);
         }
-        // A completed task shows both claim buttons, and an unfinished one shows only the go-to
+        // A completed, unclaimed task shows both claim buttons, and any other only the go-to
         // button.
-        if (taskData.CurCompNum >= taskData.data.MaxCompNum)
+        if (taskData.CurCompNum >= taskData.data.MaxCompNum && !taskData.isReceive)
         {
             state1();
         }
@@ -106,9 +106,10 @@ public class Panel_fazhan : PanelBase
 
     public void btn_rew() {
         taskData.GetRewards(Rew.transform);
-        Guideid++;
+        Guideid = Mathf.Clamp(Guideid + 1, 0, GameManager.Instance.dataManager.DicGuideTaskData.Count - 1);
         PlayerPrefs.SetInt(GuideTaskId_Key, Guideid);
-        // The index is advanced and saved before reloading, so GetDDta reads the next task.
+        // The index is advanced and saved before reloading, so GetDDta reads the next task. The last
+        // task keeps its index, and once claimed it shows only the go-to button.
         GetDDta();
         Colose();
         GameManager.Instance.dataManager.DuideUPdate();
@@ -119,7 +120,7 @@ public class Panel_fazhan : PanelBase
         // after, by GetDDta.
         taskData.data.QuestRewards *= 2;
         taskData.GetRewards(Rew.transform);
-        Guideid++;
+        Guideid = Mathf.Clamp(Guideid + 1, 0, GameManager.Instance.dataManager.DicGuideTaskData.Count - 1);
         PlayerPrefs.SetInt(GuideTaskId_Key, Guideid);
         GetDDta();
         Colose();

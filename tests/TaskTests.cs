@@ -94,6 +94,22 @@ public class TaskTests
     }
 
     [Fact]
+    public void TheLastGuideTaskPaysOnceAndThePanelStillOpens()
+    {
+        World.Boot();
+        PlayerPrefs.SetInt(Panel_fazhan.GuideTaskId_Key, 487);
+        for (int i = 0; i < 1500; i++) Data.CompGuideTask(TaskLabel.peiyupinzhong, 9);
+        Host.Click("Canvas/ShowRoot/Panel_main/Slider_btn");
+        Host.Click("Canvas/ShowRoot/Panel_fazhan/Rew");
+
+        Assert.Null(Engine.FindPath("Canvas/ShowRoot/Panel_fazhan"));
+        Assert.Equal("1100", Txt(Panel("Panel_main"), "imageIocn_diamond/Txt_zuanshi"));
+        Host.Click("Canvas/ShowRoot/Panel_main/Slider_btn");
+        Assert.False(Shown(Panel("Panel_fazhan"), "Rew"));
+        Assert.Empty(Engine.Errors);
+    }
+
+    [Fact]
     public void TenDayEventShowsFourTasksADayAndADayClickKeepsOneClaim()
     {
         World.Boot();
