@@ -155,8 +155,7 @@ public class DataManager
             }
             string EventMaxDays = PlayerPrefs.GetString(EventCountdownMaxDays_key);
 
-            // GetTimeDifferenceF2 returns an absolute span, so this value is positive both before
-            // and after the event end.
+            // GetTimeDifferenceF2 stops at zero, so after the event end this value is zero.
             ActiveRemainingTime = GetTimeDifferenceF2(curTime, DateTime.Parse(EventMaxDays));
         }
         // This is the last read because of the early return. Anything added below it is skipped
@@ -807,7 +806,7 @@ public class DataManager
         System.DateTime StarTime = new System.DateTime(dateTime1Star.Ticks);
         System.DateTime endTime = new System.DateTime(dateTime2end.Ticks);
 
-        TimeSpan ts = endTime.Subtract(StarTime).Duration();
+        TimeSpan ts = endTime > StarTime ? endTime.Subtract(StarTime) : TimeSpan.Zero;
         return ts;
     }
 

@@ -43,13 +43,12 @@ public class Panel_shitixian : meiriU
 
     public void updateTask()
     {
-        // Starts at the current day index, so for days before today the task rows keep whatever
-        // data they last had.
-        for (int i = GameManager.Instance.dataManager.GameTimeNum; i < panel_ShitixianUnits.Count; i++)
+        // Loads today's four tasks into the rows, as UPdateShowTask does for a chosen day.
+        for (int i = 0; i < panel_ShitixianUnits.Count; i++)
         {
-            // Keys take the form "<TaskType.TenDaysTask>-<index>"; a missing key throws
-            // KeyNotFoundException.
-            panel_ShitixianUnits[i].Init(keyValuePairs[string.Format("{0}-{1}", TaskType.TenDaysTask, i)]);
+            // Keys take the form "<TaskType.TenDaysTask>-<index>", day N using 4N to 4N+3; a missing
+            // key throws KeyNotFoundException.
+            panel_ShitixianUnits[i].Init(keyValuePairs[string.Format("{0}-{1}", TaskType.TenDaysTask, GameManager.Instance.dataManager.GameTimeNum * 4 + i)]);
             panel_ShitixianUnits[i].UPdateUI();
         }
     }
@@ -109,7 +108,8 @@ public class Panel_shitixian : meiriU
             panel_ShitixianUnits.Add(meirirenwuUnit);
         }
 
-        var dayNum = GameManager.Instance.dataManager.GameTimeNum;
+        // After the tenth day the rows keep the last day's tasks.
+        var dayNum = Mathf.Clamp(GameManager.Instance.dataManager.GameTimeNum, 0, ShiDaysUnits.Count - 1);
         UPdateShowTask(dayNum);
 
     }
@@ -137,19 +137,18 @@ public class Panel_shitixian : meiriU
     public void FixedUpdate()
     {
         var nowTime = DateTime.Now;
-        TimeSpan course = GetTimeDifferenceF2(GameSatrTime, nowTime);
+        TimeSpan course = GetTimeDifferenceF2(nowTime, GameSatrTime);
         EventCountdown.text = $"活动倒计时{course.Days}天{course.Hours}小时{course.Minutes}分";
     }
 
     /// <summary>
-    /// Duration() makes the result non-negative, so once the end time has passed the countdown
-    /// counts up again instead of going negative.
+    /// The time left until dateTime2end; once the end time has passed the countdown stays at zero.
     /// </summary>
     public TimeSpan GetTimeDifferenceF2(DateTime dateTime1Star, DateTime dateTime2end)
     {
         var ts1 = new TimeSpan(dateTime1Star.Ticks);
         var ts2 = new TimeSpan(dateTime2end.Ticks);
-        return ts2.Subtract(ts1).Duration();
+        return ts2 > ts1 ? ts2.Subtract(ts1) : TimeSpan.Zero;
     }
 
 }

@@ -38,9 +38,8 @@ public class step2All : stepBase
             panel_FirstLeadBase.OnlockBtn_X();
             panel_FirstLeadBase.OnlickBtn.onClick.RemoveAllListeners();
             panel_FirstLeadBase.OnlickBtn.onClick.AddListener(panel_FirstLeadBase.OnlockBtn_X);
-            // isPlay stays true, so each later physics tick with the visitor still collecting
-            // advances the guide again.
-            isPlay = true;
+            // The guide moves on once, however long the visitor keeps collecting.
+            isPlay = false;
 
         }
 

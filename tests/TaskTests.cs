@@ -134,6 +134,17 @@ public class TaskTests
     }
 
     [Fact]
+    public void AfterTheTenthDayTheEventPanelOpensOnTheLastDay()
+    {
+        World.Boot();
+        Data.GameTimeNum = 12;
+        Host.Click("Canvas/ShowRoot/Panel_main/Btn_10tianrenwu");
+        var row = Panel("Panel_shitixian").Find("Parent").GetChild(0);
+        Assert.Same(Data.DicTenDaysTaskData["TenDaysTask-36"], row.GetComponent<Panel_shitixianUnit>().dataIns);
+        Assert.Empty(Engine.Errors);
+    }
+
+    [Fact]
     public void ASevenDayTaskKeepsItsOwnProgressBesideTheTenDayTaskWithItsId()
     {
         string file = Path.GetTempFileName();
