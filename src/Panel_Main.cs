@@ -380,7 +380,7 @@ public class Panel_Main : PanelBase
 
         if (OpenGiftPanelIndex >= 3)
         {
-            OpenGiftPanelIndex = 0;
+            OpenGiftPanelIndex -= 3;
         }
 
         // Case 0 shows gold, or the combined gift if diamonds is already up; setting 3 makes the

@@ -35,6 +35,22 @@ public class MoneyTests
     }
 
     [Fact]
+    public void WithTheDiamondGiftLeftUpTheCombinedGiftSkipsAPop()
+    {
+        World.Boot();
+        Engine.Run(60);
+        for (int i = 0; i < 2; i++)
+        {
+            Host.Click("Canvas/ShowRoot/Panel_main/Btn_kuaisucaizhai");
+            Host.Click("Canvas/ShowRoot/Panel_liwu/CloseB");
+            Engine.Run(50);
+        }
+        Assert.False(Engine.FindPath("Canvas/ShowRoot/Panel_main/Btn_kuaisucaizhai").activeSelf);
+        Engine.Run(50);
+        Assert.True(Engine.FindPath("Canvas/ShowRoot/Panel_main/Btn_kuaisucaizhai").activeSelf);
+    }
+
+    [Fact]
     public void FastPickingCountsDownOnTheMainScreen()
     {
         World.Boot();
