@@ -52,6 +52,7 @@ public class Panel_qiyu : PanelBase
             jiangli2.gameObject.SetActive(false);
             jiangli3.gameObject.SetActive(true);
             rewardTxt = jiangli3.Find("Img_coin/Txt_jinbi").GetComponent<Text>();
+            rewardTxt.text = "快速采摘180秒";
         }
 
         // The isLoad guard keeps listeners from being added again each time the panel reopens.
@@ -81,6 +82,10 @@ public class Panel_qiyu : PanelBase
         {
             GameManager.Instance.AddGold(rewardNumStr,receiveBtn.transform);
         
+        }
+        else if (rewardIndex == 2)
+        {
+            GameManager.Instance.dataManager.OpenAcceleratePicking(180);
         }
         adventureNpc1.LEAVE();
         Hide();

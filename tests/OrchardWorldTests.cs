@@ -127,6 +127,20 @@ public class OrchardWorldTests
     }
 
     [Fact]
+    public void AWanderingVisitorsFastPickingGiftShowsItsTimeAndStartsIt()
+    {
+        World.Boot();
+        var npc = Engine.FindPath("visitorsManager/adventureNode/npc2").GetComponent<adventureNpc1>();
+        UIManager.Instance.OpenPanel("Panel_qiyu", 2, npc);
+        Assert.Equal("快速采摘180秒", Txt("Canvas/ShowRoot/Panel_qiyu/jiangli3/Img_coin/Txt_jinbi"));
+
+        Host.Click("Canvas/ShowRoot/Panel_qiyu/receiveBtn");
+
+        Assert.InRange(GameManager.Instance.dataManager.IsAcceleratePicking, 179, 180);
+        Assert.Empty(Engine.Errors);
+    }
+
+    [Fact]
     public void SaleSendsARedPacketThatAClickParksAgain()
     {
         World.Boot();
