@@ -187,10 +187,14 @@ public class Panel_zhufu : PanelBase
 
 
 
+      // With all five blessings on, a press adds neither a stack nor time.
+      if (blessingOpenNum >= 5)
+      {
+         return;
+      }
       blessingOpenNum++;
 
-      // Clamping to 5 stops the count from growing past five, but the expiry below is still pushed
-      // out by five minutes on every press.
+      // Clamping to 5 stops the count from growing past five.
       blessingOpenNum = Mathf.Clamp(blessingOpenNum, 0, 5);
 
       //存储次数
