@@ -113,11 +113,9 @@ public class Img_gaijinBg : Img_xinzhongBg
         {
             btn_Mianfei.CurLookVideoNum = 0;
             orchard.ImprovedAcquisitionMethod(true);
-            upDateUI(orchard);
-            // The count is bumped after the refresh, so the max check in upDateUI sees the old
-            // count until the next refresh.
             Caizailv++;
             PlayerPrefs.SetInt(CaiZaiLv_Key, Caizailv);
+            upDateUI(orchard);
         }
     }
 

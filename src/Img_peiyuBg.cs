@@ -111,8 +111,7 @@ public class Img_peiyuBg : Img_xinzhongBg
             btn_Mianfei.CurLookVideoNum = 0;
             GameManager.Instance.buildingManager.Peiyu(orchard.data.id, true);
 
-            // Unlike the speed row, the count is saved before the refresh here, so the max check
-            // sees the new value.
+            // The count is saved before the refresh, so the max check sees the new value.
             Caizailv++;
             PlayerPrefs.SetInt(CaiZaiLv_Key, Caizailv);
             upDateUI(orchard);
