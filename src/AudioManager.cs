@@ -71,6 +71,8 @@ public class AudioManager
         }
         MusicPlayer = game.MusicPlayer;
         SoundPlayerList = game.SoundPlayerList;
+        DriftPlayer = game.DriftPlayer;
+        DanqiPitchPlayerList = game.DanqiPitchPlayerList;
         // Called through Instance, which is this same object. Playback is skipped when music is
         // off.
         Instance.PlayMusic("BirdBgm");

@@ -24,6 +24,10 @@ public class Game: MonoBehaviour
 
     public List<AudioSource> SoundPlayerList;
 
+    public AudioSource DriftPlayer;
+
+    public List<AudioSource> DanqiPitchPlayerList;
+
     public List<Transform> ZshaftNode;
     public float Zmin;
     public float Zmax;

@@ -59,6 +59,16 @@ public class SettingsTests
     }
 
     [Fact]
+    public void PitchAndDriftSoundsPlayOnTheirOwnPlayers()
+    {
+        World.Boot();
+        AudioManager.Instance.PlayPitchSound("coin");
+        AudioManager.Instance.PlayDrift("coin");
+        Assert.Equal(new[] { "coin" }, Player("DanqiPitchPlayerList/pitch0").played);
+        Assert.Equal(new[] { "coin" }, Player("DriftPlayer").played);
+    }
+
+    [Fact]
     public void InfoAndSettingsViewsSwitchAndAgreementsOpen()
     {
         World.Boot();
