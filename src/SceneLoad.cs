@@ -37,13 +37,17 @@ public class SceneLoad : MonoBehaviour
         UnityCallJavaMgr.Instance.onActionCloseAntiAddiction += isAgreeAddiction;
 
         // isLoadPanel is false until Start has run, so the first enable skips this block and Start
-        // does the preload. Only a later re-enable restarts the preload and shows the login button
-        // again.
+        // does the preload. A later re-enable resets the bar and shows the login button again; it
+        // keeps the preload still held back, since a second one would queue behind it and never
+        // switch.
         if (isLoadPanel)
         {
             scrollbar.value = 0;
             scrollbar.size = 0;
-            asyncload = SceneManager.LoadSceneAsync("gamescene");
+            if (asyncload.isDone)
+            {
+                asyncload = SceneManager.LoadSceneAsync("gamescene");
+            }
             // The scene loads in the background but does not switch until allowSceneActivation is
             // set to true.
             asyncload.allowSceneActivation = false;

@@ -19,4 +19,18 @@ public class StartTests
         Assert.EndsWith("/分钟", main.transform.Find("Txt_sulv").GetComponent<Text>().text);
         Assert.Empty(Engine.Errors);
     }
+
+    [Fact]
+    public void LoadingScreenHiddenAndShownAgainStillSwitchesToTheGame()
+    {
+        World.Reset();
+        Host.Start();
+        var screen = Engine.FindPath("Canvas/SceneLoad");
+        screen.SetActive(false);
+        screen.SetActive(true);
+        Host.Click("Canvas/SceneLoad/Loginbtn");
+        Engine.Run(3);
+
+        Assert.Equal("gamescene", SceneManager.GetActiveScene().name);
+    }
 }
