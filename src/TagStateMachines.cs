@@ -304,6 +304,7 @@ public class Leave : tateMachine
         // Resets speed to 1 before init, so init's zero-speed default of 2 is skipped and the
         // speed bonus is applied to 1.
         visitors.MoveSpeed = 1;
+        visitors.BaseSpeed = 1;
         visitors.isComp = true;
     }
 }

@@ -11,6 +11,7 @@ public class visitors : MonoBehaviour
     public int id;//游客ID
     public bool isHidden;//是否已隐藏
     public float MoveSpeed;//移动速度
+    public float BaseSpeed;//加成前的移动速度
     public Vector3 MoveDir;//移动方向
     public bool MoveCompler;//移动到位
     public Image Img_jindu;//状态进度
@@ -62,10 +63,14 @@ public class visitors : MonoBehaviour
         {
             MoveSpeed = 2;
         }
+        if (BaseSpeed == 0)
+        {
+            BaseSpeed = MoveSpeed;
+        }
         float AddSpeed = GameManager.Instance.buildingManager.getSpeedUp() / 100f;
-        // A percentage bonus, e.g. speed 2 with a 50 bonus gives 3. Each re-init compounds it onto
-        // the current speed.
-        MoveSpeed = MoveSpeed + MoveSpeed * AddSpeed;
+        // A percentage bonus, e.g. speed 2 with a 50 bonus gives 3. Each re-init applies it afresh
+        // to the speed before any bonus.
+        MoveSpeed = BaseSpeed + BaseSpeed * AddSpeed;
 
         PickFruitreesid = 0;
         // Movement is held for 0.9 s while "appear" plays.

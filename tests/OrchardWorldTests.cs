@@ -197,6 +197,17 @@ public class OrchardWorldTests
     }
 
     [Fact]
+    public void ASpeedBonusCountsOnceForPooledVisitors()
+    {
+        World.Boot();
+        GameManager.Instance.buildingManager.zhuangshiManager.decorationDic[0].unlockZS();
+        Engine.Run(60);
+
+        var speeds = GameManager.Instance.visitorsManager.DictionVisitors.Values.Select(v => System.Math.Round(v.MoveSpeed, 4));
+        Assert.Subset(new System.Collections.Generic.HashSet<double> { 1, 1.05, 2, 2.1 }, speeds.ToHashSet());
+    }
+
+    [Fact]
     public void PortalSendsTenVisitorsAMinuteAndEightTenthsMorePerLevel()
     {
         World.Boot();
