@@ -403,8 +403,12 @@ public class SDKManager : MonoBehaviour
             playulr = hpptwww2 + urladdenvelope;
         }
         Debug_Sdk("提交红包地址数：" + playulr);
-        // The POST has no body here, so addnum, eventName and type are not sent by the shown code.
-        var www = new UnityWebRequest(playulr, "POST");
+        // addnum, eventName and type go as form fields of the same names.
+        WWWForm form = new WWWForm();
+        form.AddField("addnum", addnum);
+        form.AddField("eventName", eventName);
+        form.AddField("type", type);
+        var www = UnityWebRequest.Post(playulr, form);
         //设置请求 header
         var temp = userdata.token;
         www.SetRequestHeader(Add, temp);

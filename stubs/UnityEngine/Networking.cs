@@ -1,9 +1,23 @@
-// Stand-in for UnityEngine.Networking: a request really goes out over HTTP; a host that can't be
-// reached gives isNetworkError and the error text. The coroutine that waits on it resumes once the
-// answer (or the failure) is in, within the timeout.
+// Stand-in for UnityEngine.Networking and the WWWForm it posts: a request really goes out over
+// HTTP; a host that can't be reached gives isNetworkError and the error text. The coroutine that
+// waits on it resumes once the answer (or the failure) is in, within the timeout.
 using System;
+using System.Collections.Generic;
 using System.Net.Http;
 using System.Threading.Tasks;
+
+namespace UnityEngine
+{
+    /// <summary>Form fields, sent url-encoded.</summary>
+    public class WWWForm
+    {
+        internal readonly List<KeyValuePair<string, string>> fields = new List<KeyValuePair<string, string>>();
+
+        public void AddField(string fieldName, string value) { fields.Add(new KeyValuePair<string, string>(fieldName, value)); }
+
+        public void AddField(string fieldName, int i) { AddField(fieldName, i.ToString()); }
+    }
+}
 
 namespace UnityEngine.Networking
 {
@@ -59,6 +73,13 @@ namespace UnityEngine.Networking
         public static UnityWebRequest Get(string url)
         {
             return new UnityWebRequest(url) { downloadHandler = new DownloadHandlerBuffer() };
+        }
+
+        public static UnityWebRequest Post(string uri, WWWForm formData)
+        {
+            var www = new UnityWebRequest(uri, "POST") { downloadHandler = new DownloadHandlerBuffer() };
+            www.request.Content = new FormUrlEncodedContent(formData.fields);
+            return www;
         }
 
         public void SetRequestHeader(string name, string value)
