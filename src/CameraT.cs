@@ -21,6 +21,7 @@ public class CameraT : MonoBehaviour
 
     public bool isOnlickScreen;   //判断是否为点击事件而非移动 镜头
     public float OnClickTime;      //点击时间进行处理避免多机问题
+    public bool isPress;           //上一物理帧是否按住
 
     [Range(0f, 100f)]
     public float fogV;             //调整视野大小
@@ -79,8 +80,11 @@ public class CameraT : MonoBehaviour
             }
             Camera.main.GetComponent<SyvoTra.TouchInputController>().enabled = true;
             Camera.main.GetComponent<SyvoTra.MobileTouchCamera>().enabled = true;
-            if (Input.GetMouseButtonDown(0))
+            // Press and release are told from the held state, which every physics step sees; the
+            // down and up events last one frame, and a frame may have no physics step.
+            if (Input.GetMouseButton(0) && !isPress)
             {
+                isPress = true;
                 OnlickPos = Input.mousePosition;
                 InitPos = Input.mousePosition;
             }
@@ -98,8 +102,9 @@ public class CameraT : MonoBehaviour
                 // Hold time for the tap test in ScreenOnlick, which resets it to 0.
                 OnClickTime += Time.deltaTime;
             }
-            if (Input.GetMouseButtonUp(0))
+            if (!Input.GetMouseButton(0) && isPress)
             {
+                isPress = false;
                 OnlickPos = Vector3.zero;
                 MoveDir = Vector3.zero;
                 // A release counts as a tap when its distance from the screen origin is within 0.1
