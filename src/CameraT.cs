@@ -107,9 +107,8 @@ public class CameraT : MonoBehaviour
                 isPress = false;
                 OnlickPos = Vector3.zero;
                 MoveDir = Vector3.zero;
-                // A release counts as a tap when its distance from the screen origin is within 0.1
-                // pixels of the press's.
-                if (InitPos.magnitude - Input.mousePosition.magnitude > -0.1f && InitPos.magnitude - Input.mousePosition.magnitude < 0.1f)
+                // A release counts as a tap when it is within 0.1 pixels of the press.
+                if (Vector2.Distance(InitPos, Input.mousePosition) < 0.1f)
                 {
                     isOnlickScreen= true;
                 }
