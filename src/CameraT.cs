@@ -93,9 +93,11 @@ public class CameraT : MonoBehaviour
                 MoveDir = Input.mousePosition - OnlickPos;
                 MoveDir = MoveDir.normalized;
                 Vector3 curr = transform.position - MoveDir * Time.deltaTime * (MoveSpeed);
-                // OnlickPos only advances while the predicted position is in bounds. Past an edge,
-                // MoveDir keeps pointing from the last in-bounds point.
-                if (curr.x > wideDileft - (CurFov - initFogv) && curr.x < wideDiright + (CurFov - initFogv) && curr.y > HeigDi - (CurFov - initFogv) && curr.y < HeigDiUP + (CurFov - initFogv))
+                // OnlickPos only advances while the predicted position is in bounds, widened by the
+                // zoom as in the scripted move. Past an edge, MoveDir keeps pointing from the last
+                // in-bounds point.
+                initFogv = CurFov - GetComponent<Camera>().orthographicSize;
+                if (curr.x > wideDileft - initFogv && curr.x < wideDiright + initFogv && curr.y > HeigDi - initFogv && curr.y < HeigDiUP + initFogv)
                 {
                     OnlickPos = Input.mousePosition;
                 }
