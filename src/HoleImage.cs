@@ -10,8 +10,8 @@ using UnityEngine.EventSystems;
 public class HoleImage : Image
 {
     /// <summary>
-    /// Image that draws only where the stencil matches its full depth, the reverse of a normal
-    /// masked child, so it shows outside the hole.
+    /// Image that draws only where the stencil does not match its full depth, the reverse of a
+    /// normal masked child, so it shows outside the hole.
     /// </summary>
     public override Material GetModifiedMaterial(Material baseMaterial)
     {
@@ -25,13 +25,13 @@ public class HoleImage : Image
             m_ShouldRecalculateStencil = false;
         }
         var maskComponent = GetComponent<Mask>();
-        // A depth of 3 gives ref and read mask (1<<3)-1 = 7, so only pixels written by all three
-        // enclosing masks pass Equal.
+        // A depth of 3 gives ref and read mask (1<<3)-1 = 7, so pixels written by all three
+        // enclosing masks fail NotEqual and are left as the hole.
         if (m_StencilValue > 0 && (maskComponent == null || !maskComponent.IsActive()))
         {
 
             //修正,1<<m_StencilValue相当于Mathf.Pow(2, m_StencilValue)
-            var maskMat = StencilMaterial.Add(toUse, (1 << m_StencilValue) - 1, StencilOp.Keep, CompareFunction.Equal, ColorWriteMask.All, (1 << m_StencilValue) - 1, 0);
+            var maskMat = StencilMaterial.Add(toUse, (1 << m_StencilValue) - 1, StencilOp.Keep, CompareFunction.NotEqual, ColorWriteMask.All, (1 << m_StencilValue) - 1, 0);
             // The old stencil material is released before the new one is stored, so shared
             // materials are not leaked.
             StencilMaterial.Remove(m_MaskMaterial);

@@ -116,7 +116,7 @@ namespace UnityEngine.Rendering
 {
     public enum StencilOp { Keep }
 
-    public enum CompareFunction { Equal }
+    public enum CompareFunction { NotEqual }
 
     public enum ColorWriteMask { All = 15 }
 }
