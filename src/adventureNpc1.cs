@@ -40,7 +40,6 @@ public class adventureNpc1 : MonoBehaviour
         {
             MoveSpeed = 2;
         }
-        skeletonAnimation.state.SetAnimation(0, "appear", false);
         // Walking starts 0.9 s later, after the "appear" animation has had time to play.
         Invoke("Show", 0.9f);
 
@@ -54,6 +53,8 @@ public class adventureNpc1 : MonoBehaviour
             rewardIndex = 0;
         }
         Setskin();
+        // Set after Setskin, whose re-initialise rebuilds the animation state and would drop it.
+        skeletonAnimation.state.SetAnimation(0, "appear", false);
         if(!isLoad)
         {
             isLoad = true;
