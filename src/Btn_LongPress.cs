@@ -140,7 +140,7 @@ public class Btn_LongPress : MonoBehaviour, IPointerDownHandler, IPointerUpHandl
     public void OnPointerClick(PointerEventData eventData)
     {
         //判断与长按还是点击
-        if (Time.time - lastUpBtnTime <= DelayTime)
+        if (lastUpBtnTime <= DelayTime)
         {
             ChangeBarValueByBtn(ClickType.Once);
         }
