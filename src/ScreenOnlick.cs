@@ -10,6 +10,11 @@ public class ScreenOnlick : MonoBehaviour, IPointerDownHandler, IPointerUpHandle
         button.onClick.AddListener(Btn_on);
     }
 
+    private void OnDisable()
+    {
+        button.onClick.RemoveListener(Btn_on);
+    }
+
     public void Btn_on()
     {
         // Only a short tap opens a panel: the camera must flag a tap and the hold must last under
