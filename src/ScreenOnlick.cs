@@ -25,7 +25,7 @@ public class ScreenOnlick : MonoBehaviour, IPointerDownHandler, IPointerUpHandle
         {
             Camera m_Camera = Camera.main;
             Ray ray = m_Camera.ScreenPointToRay(Input.mousePosition);
-            Debug.DrawRay(ray.direction, ray.origin, Color.red);
+            Debug.DrawRay(ray.origin, ray.direction, Color.red);
             RaycastHit hit;
             bool isHit = Physics.Raycast(ray, out hit);
 
