@@ -232,9 +232,8 @@ public class SDKManager : MonoBehaviour
         yield return www.SendWebRequest();
         int defaultWidth = 360;
         int defaultHeight = 200;
-        // Only network errors are checked here; an HTTP error response still goes on to build a
-        // sprite from the body.
-        if (!www.isNetworkError)
+        // Like the other requests, a network or an HTTP error builds no sprite.
+        if (!www.isNetworkError && !www.isHttpError)
         {
             Debug_Sdk("加载微信头像成功");
             Texture2D putinSprite = new Texture2D(defaultWidth, defaultHeight);
