@@ -243,6 +243,7 @@ public class SDKManager : MonoBehaviour
                new Vector2(0.5f, 0.5f));
             var panel_Main = GameManager.Instance.pnael_Main;
         }
+        www.Dispose();
     }
     /// <summary>
     /// 用户协议
@@ -333,6 +334,7 @@ public class SDKManager : MonoBehaviour
             byte[] bytes = www.downloadHandler.data;
             string str = Text.UTF8.GetString(bytes);
         }
+        www.Dispose();
     }
 
     /// <summary>
@@ -375,6 +377,7 @@ public class SDKManager : MonoBehaviour
             byte[] bytes = www.downloadHandler.data;
             string str = Text.UTF8.GetString(bytes);
         }
+        www.Dispose();
     }
     /// <summary>
     /// 增加红包数
@@ -425,6 +428,7 @@ public class SDKManager : MonoBehaviour
             // A successful add refreshes the withdrawal quota.
             getWithdrawalAmount();
         }
+        www.Dispose();
     }
 
 
