@@ -108,7 +108,6 @@ namespace UnityEngine
                 Time.fixedTime += FixedStep;
                 Time.deltaTime = FixedStep;
                 foreach (var b in live.ToArray()) if (b.isActiveAndEnabled) Call(b, "FixedUpdate");
-                Input.FixedStepDone();
             }
             Time.deltaTime = FrameTime;
             foreach (var b in live.ToArray()) if (b.isActiveAndEnabled) Call(b, "Update");
@@ -128,7 +127,6 @@ namespace UnityEngine
             }
             DG.Tweening.DOTween.Tick(Time.deltaTime);
             foreach (var b in live.ToArray()) if (b.isActiveAndEnabled) Call(b, "LateUpdate");
-            Input.EndFrame();
         }
 
         /// <summary>Unity's UnitySendMessage: calls METHOD on the object named OBJECT in the next

@@ -98,37 +98,27 @@ namespace UnityEngine
     /// <summary>The mouse: the host presses, moves and releases it between frames.</summary>
     public static class Input
     {
-        static bool held, down, up, seen;
+        static bool held;
 
         public static Vector3 mousePosition { get; set; }
 
         public static bool GetMouseButton(int button) { return button == 0 && held; }
-        public static bool GetMouseButtonDown(int button) { return button == 0 && down; }
-        public static bool GetMouseButtonUp(int button) { return button == 0 && up; }
 
         // Like Unity's, the mouse position has z 0.
         public static void Press(Vector3 position)
         {
             mousePosition = new Vector3(position.x, position.y, 0);
-            held = down = true;
+            held = true;
         }
 
         public static void Release(Vector3 position)
         {
             mousePosition = new Vector3(position.x, position.y, 0);
             held = false;
-            up = true;
         }
 
-        // Down and up last until the end of a frame in which a fixed step has seen them.
-        internal static void FixedStepDone() { seen = down || up; }
 
-        internal static void EndFrame()
-        {
-            if (seen) down = up = seen = false;
-        }
-
-        internal static void Reset() { held = down = up = seen = false; mousePosition = Vector3.zero; }
+        internal static void Reset() { held = false; mousePosition = Vector3.zero; }
     }
 
     public struct Ray
