@@ -117,7 +117,6 @@ namespace UnityEngine
             held = false;
         }
 
-
         internal static void Reset() { held = false; mousePosition = Vector3.zero; }
     }
 
