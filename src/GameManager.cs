@@ -12,7 +12,7 @@ public class GameManager
     private static GameManager _Instance;
     public Game game;
     public DataManager dataManager = new DataManager();
-    public Panel_Main pnael_Main;
+    public Panel_Main panel_Main;
 
     public visitorsManager visitorsManager;
     public BuildingManager buildingManager = new BuildingManager();
@@ -62,7 +62,7 @@ public class GameManager
     public void LoadMainUI()
     {
         UIManager.Instance.OpenPanel("Panel_main");
-        pnael_Main = UIManager.Instance.GetPanelUI<Panel_Main>("Panel_main");
+        panel_Main = UIManager.Instance.GetPanelUI<Panel_Main>("Panel_main");
 
         UIManager.Instance.OpenPanelFlyPanel("Panel_money");
         panel_money = UIManager.Instance.GetPanelUI<Panel_money>("Panel_money");

@@ -26,9 +26,9 @@ public class Panel_money : PanelBase
         // The icon fields are crossed by name: icon_diamond takes the red-envelope image and
         // icon_Hongbao takes the diamond image. PlayUiHongBaoPlay therefore flies to the diamond
         // counter.
-        icon_Money = GameManager.Instance.pnael_Main.imageIocn_Gold.GetComponent<RectTransform>();
-        icon_diamond = GameManager.Instance.pnael_Main.imageIocn_redEnvelope.GetComponent<RectTransform>();
-        icon_Hongbao= GameManager.Instance.pnael_Main.imageIocn_diamond.GetComponent<RectTransform>();
+        icon_Money = GameManager.Instance.panel_Main.imageIocn_Gold.GetComponent<RectTransform>();
+        icon_diamond = GameManager.Instance.panel_Main.imageIocn_redEnvelope.GetComponent<RectTransform>();
+        icon_Hongbao= GameManager.Instance.panel_Main.imageIocn_diamond.GetComponent<RectTransform>();
     }
     public void PlayUiMoneyPlay(Vector3 posTemp)
     {

@@ -241,7 +241,7 @@ public class SDKManager : MonoBehaviour
             Sprite sprite = Sprite.Create(putinSprite,
                new Rect(0, 0, putinSprite.width, putinSprite.height),
                new Vector2(0.5f, 0.5f));
-            var panel_Main = GameManager.Instance.pnael_Main;
+            var panel_Main = GameManager.Instance.panel_Main;
         }
         www.Dispose();
     }

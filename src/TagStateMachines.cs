@@ -257,7 +257,7 @@ public class collect : tateMachine
             // outside the tip array.
             visitors.PopTip(visitors.orchard.data.id+1);
         }
-        GameManager.Instance.pnael_Main.flyHbNode.GeneFlyHb();
+        GameManager.Instance.panel_Main.flyHbNode.GeneFlyHb();
         visitors.pickingCompX();
         visitors.PopGold(fruitTreesData.GetShowStr(visitors.orchard.getSellingPrice()));
         // Returns to GotoOrchard, which now targets the next orchard id or sends the visitor to

@@ -29,7 +29,7 @@ public class step3All : stepBase
         }
         else if (panel_FirstLeadBase.GuideIndex == 3)
         {
-            TargetDot = GameManager.Instance.pnael_Main.Slider_btn.GetComponent<RectTransform>();
+            TargetDot = GameManager.Instance.panel_Main.Slider_btn.GetComponent<RectTransform>();
             Img_tips.position = TargetDot.position;
         }
 
@@ -49,7 +49,7 @@ public class step3All : stepBase
         {
             // At step 3 the listeners are cleared before advancing, and the return prevents a
             // second advance.
-            GameManager.Instance.pnael_Main.btn_Slider_btn();
+            GameManager.Instance.panel_Main.btn_Slider_btn();
             panel_FirstLeadBase.OnlickBtn.onClick.RemoveAllListeners();
             panel_FirstLeadBase.OnlockBtn_X();
             return;

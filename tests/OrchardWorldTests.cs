@@ -144,7 +144,7 @@ public class OrchardWorldTests
     public void SaleSendsARedPacketThatAClickParksAgain()
     {
         World.Boot();
-        var fly = GameManager.Instance.pnael_Main.flyHbNode;
+        var fly = GameManager.Instance.panel_Main.flyHbNode;
         Engine.Run(25);
         var packet = fly.showNode.GetChild(0);
         Assert.Equal(0, fly.hideNode.childCount);
