@@ -43,7 +43,7 @@ public class SDKManager : MonoBehaviour
 
     }
 
-    public UesrData userdata = new UesrData();
+    public UserData userdata = new UserData();
 
 
     public int BannIndex = 0;
@@ -85,7 +85,7 @@ public class SDKManager : MonoBehaviour
         Time.timeScale = 1;
         // Replaces the whole user data, so the token, log switch and server choice all come from
         // this JSON.
-        userdata = JsonUtility.FromJson<UesrData>(var);
+        userdata = JsonUtility.FromJson<UserData>(var);
         GetWeChatAvatar();
         // httpDebug picks the dev wallet host; it must be set before the balance requests below
         // build their URLs.

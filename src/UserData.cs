@@ -3,7 +3,7 @@ using UnityEngine;
 /// <summary>
 /// Per-user settings bag.
 /// </summary>
-public class UesrData
+public class UserData
 {
     public bool httpDebug;//成功跳转是:true,不成功跳转:false
     public string headImg;//用户头像路径
