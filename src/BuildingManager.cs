@@ -77,8 +77,8 @@ public class BuildingManager: MonoBehaviour
             Transform _trans = MainTreen;
             //主树
             SkeletonRenderer skeletonRenderer = _trans.GetComponent<SkeletonAnimation>();
-            // Throws if MianTreenLv has no entry in DicMainTreenData.
-            skeletonRenderer.initialSkinName = dataManager.DicMainTreenData[dataManager.MianTreenLv].SkinName;
+            // Throws if MainTreenLv has no entry in DicMainTreenData.
+            skeletonRenderer.initialSkinName = dataManager.DicMainTreenData[dataManager.MainTreenLv].SkinName;
             skeletonRenderer.Initialize(true,false);
             GameManager.depthSet(_trans.position, _trans);
         }

@@ -38,7 +38,7 @@ public class DataManager
     public string ShouRuShuStr;
     public int NumberDiamonds;
     public float redEnvelopeNum;
-    public int MianTreenLv;
+    public int MainTreenLv;
     public string OfflineTime;
     public int TimeF;
     public int GameTimeNum;
@@ -48,7 +48,7 @@ public class DataManager
     public event Action<float> OnActionAddGoldnum;
     public event Action OnActionChangeNumberDiamonds;
     public event Action OnActionChangeredEnvelopeNum;
-    public event Action OnActionMianTreenUP;
+    public event Action OnActionMainTreenUP;
     public event Action OnActionGuideComp;
     public event Action OnActionTaskComp;
 
@@ -102,11 +102,11 @@ public class DataManager
 
         if (!PlayerPrefs.HasKey(MaidenhairTreeStr_Key))
         {
-            MianTreenLv = 0;
+            MainTreenLv = 0;
         }
         else
         {
-            MianTreenLv = PlayerPrefs.GetInt(MaidenhairTreeStr_Key);
+            MainTreenLv = PlayerPrefs.GetInt(MaidenhairTreeStr_Key);
         }
 
         if (!PlayerPrefs.HasKey(NumberDiamondsStr_Key))
@@ -376,19 +376,19 @@ public class DataManager
     {
         if (isfree == false)
         {
-            GameManager.Instance.RGold(DicMainTreenData[MianTreenLv + 1].consumption);
+            GameManager.Instance.RGold(DicMainTreenData[MainTreenLv + 1].consumption);
         }
-        MianTreenLv++;
-        PlayerPrefs.SetInt(MaidenhairTreeStr_Key, MianTreenLv);
+        MainTreenLv++;
+        PlayerPrefs.SetInt(MaidenhairTreeStr_Key, MainTreenLv);
         Transform maidenhairTree = GameManager.Instance.buildingManager.MainTreen;
         Spine.Unity.SkeletonAnimation skeletonAnimation = maidenhairTree.GetComponent<Spine.Unity.SkeletonAnimation>();
         // Initialize(true) rebuilds the skeleton so the new initial skin takes effect before
         // "wakeup" plays.
-        skeletonAnimation.initialSkinName = DicMainTreenData[MianTreenLv].SkinName;
+        skeletonAnimation.initialSkinName = DicMainTreenData[MainTreenLv].SkinName;
         skeletonAnimation.Initialize(true);
         skeletonAnimation.state.SetAnimation(0, "wakeup", false);
         GameManager.Instance.game.PlayAnim(skeletonAnimation);
-        OnActionMianTreenUP?.Invoke();
+        OnActionMainTreenUP?.Invoke();
         // Depth is reapplied so the tree sorts correctly against nearby objects.
         GameManager.depthSet(maidenhairTree.position, maidenhairTree);
 
@@ -403,11 +403,11 @@ public class DataManager
 
     public string getMaidenhairTreeName()
     {
-        return DicMainTreenData[MianTreenLv].Name;
+        return DicMainTreenData[MainTreenLv].Name;
     }
     public string GetMaidenhairTreeAdd()
     {
-        return DicMainTreenData[MianTreenLv].bonus;
+        return DicMainTreenData[MainTreenLv].bonus;
     }
 
 
@@ -712,7 +712,7 @@ public class DataManager
         string str;
         MainTreenData mainTreenData = DicMainTreenData[parkData.unlockConditions2_lv];
         str = mainTreenData.Name;
-        if (mainTreenData.lv > MianTreenLv)
+        if (mainTreenData.lv > MainTreenLv)
         {
             str = string.Format("<color=#CF98A3>{0}：{1}</color>", "条件", str);
             return str;

@@ -104,7 +104,7 @@ public class Panel_Main : PanelBase
         GameManager.Instance.OnActionUpdateVis += UpdateuI_peoplenum;
         GameManager.Instance.dataManager.OnActionChangeNumberDiamonds += UpdateTxt_zuanshi;
         GameManager.Instance.dataManager.OnActionChangeredEnvelopeNum += UPdateTxt_redEnvelope;
-        GameManager.Instance.dataManager.OnActionMianTreenUP += UPdateIncome;
+        GameManager.Instance.dataManager.OnActionMainTreenUP += UPdateIncome;
         GameManager.Instance.dataManager.OnActionGuideComp += UpdateGuideTask;
 
         // One-time setup; button listeners are added only once, so repeated enables don't stack
@@ -155,7 +155,7 @@ public class Panel_Main : PanelBase
         GameManager.Instance.OnActionUpdateVis -= UpdateuI_peoplenum;
         GameManager.Instance.dataManager.OnActionChangeNumberDiamonds -= UpdateTxt_zuanshi;
         GameManager.Instance.dataManager.OnActionChangeredEnvelopeNum -= UPdateTxt_redEnvelope;
-        GameManager.Instance.dataManager.OnActionMianTreenUP -= UPdateIncome;
+        GameManager.Instance.dataManager.OnActionMainTreenUP -= UPdateIncome;
     }
 
     //初始化

@@ -3,7 +3,7 @@ using UnityEngine;
 using UnityEngine.UI;
 
 /// <summary>
-/// Progress dot for one main-tree level. Dots below MianTreenLv show green, the dot equal to it
+/// Progress dot for one main-tree level. Dots below MainTreenLv show green, the dot equal to it
 /// shows the tree, and dots above it show dark.
 /// </summary>
 public class FuoYuanPoint : MonoBehaviour
@@ -24,7 +24,7 @@ public class FuoYuanPoint : MonoBehaviour
     {
         this.Index_Tex = Index_Tex;
 
-        int whichTreeIsLocated = GameManager.Instance.dataManager.MianTreenLv;
+        int whichTreeIsLocated = GameManager.Instance.dataManager.MainTreenLv;
         if (Index_Tex < whichTreeIsLocated)
         {
             img_pointGreen.SetActive(true);
@@ -47,7 +47,7 @@ public class FuoYuanPoint : MonoBehaviour
 
     public void UPdateUI(int CurIndex)
     {
-        int whichTreeIsLocated = GameManager.Instance.dataManager.MianTreenLv;
+        int whichTreeIsLocated = GameManager.Instance.dataManager.MainTreenLv;
         if (Index_Tex < whichTreeIsLocated)
         {
             img_pointGreen.SetActive(true);
@@ -154,11 +154,11 @@ public class Panel_guoyuan : PanelBase
     {
         // Paired with the unsubscribe in OnDisable, so the handler runs only while the panel is
         // visible.
-        GameManager.Instance.dataManager.OnActionMianTreenUP += UPdateUI;
+        GameManager.Instance.dataManager.OnActionMainTreenUP += UPdateUI;
     }
     public void OnDisable()
     {
-        GameManager.Instance.dataManager.OnActionMianTreenUP -= UPdateUI;
+        GameManager.Instance.dataManager.OnActionMainTreenUP -= UPdateUI;
     }
 
     void GeneDot()
@@ -186,7 +186,7 @@ public class Panel_guoyuan : PanelBase
         // above it use the unlock unit.
         MainTreenData mainTreenData = DicMainTreenData[CurIndexZ];
 
-        int CurLLv = GameManager.Instance.dataManager.MianTreenLv;
+        int CurLLv = GameManager.Instance.dataManager.MainTreenLv;
         if (mainTreenData.lv < CurLLv)
         {
 

@@ -37,7 +37,7 @@ public class Panel_guoyuanUnit : MonoBehaviour
         Img_iconBg.sprite = Resources.Load(data.TreenImagePath, typeof(Sprite)) as Sprite;
         Txt_name.text = data.Name;
         Txt_shouru.text = "x" + fruitTreesData.GetShowStr(data.bonus);
-        int CurLLv = GameManager.Instance.dataManager.MianTreenLv;
+        int CurLLv = GameManager.Instance.dataManager.MainTreenLv;
 
         if (data.lv < CurLLv)
         {

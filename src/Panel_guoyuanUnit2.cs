@@ -76,7 +76,7 @@ public class Panel_guoyuanUnit2 : Panel_guoyuanUnit
         Txt_huafei2.text = fruitTreesData.GetShowStr(data.consumption);
         Txt_huafei4.text = fruitTreesData.GetShowStr(data.consumption);
 
-        int CurLLv = GameManager.Instance.dataManager.MianTreenLv;
+        int CurLLv = GameManager.Instance.dataManager.MainTreenLv;
         if (data.lv < CurLLv)
         {
             State3();

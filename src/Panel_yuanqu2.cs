@@ -111,7 +111,7 @@ public class Panel_yuanqu2 : Panel_yuanquUnit
         {
             if(parkData.id==10)
             {
-                Debug.Log($"{!GameManager.Instance.dataManager.getWhetherNEnough(parkData.Unlockconsumption)},{parkData.unlockConditions2_lv > GameManager.Instance.dataManager.MianTreenLv},{GameManager.Instance.buildingManager.DicTionOrchard[parkData.unlockConditions1_id].GrowingNumber == 0}");
+                Debug.Log($"{!GameManager.Instance.dataManager.getWhetherNEnough(parkData.Unlockconsumption)},{parkData.unlockConditions2_lv > GameManager.Instance.dataManager.MainTreenLv},{GameManager.Instance.buildingManager.DicTionOrchard[parkData.unlockConditions1_id].GrowingNumber == 0}");
             }
                
              img_bumanzuObj2.SetActive(false);
@@ -119,7 +119,7 @@ public class Panel_yuanqu2 : Panel_yuanquUnit
             // Three conditions block unlocking: not enough currency, the main-tree level is too
             // low, or the prerequisite orchard is not growing. Any one of them blocks it.
             if (!GameManager.Instance.dataManager.getWhetherNEnough(parkData.Unlockconsumption)  || 
-           parkData.unlockConditions2_lv > GameManager.Instance.dataManager.MianTreenLv || 
+           parkData.unlockConditions2_lv > GameManager.Instance.dataManager.MainTreenLv || 
            GameManager.Instance.buildingManager.DicTionOrchard[parkData.unlockConditions1_id].GrowingNumber == 0)
             {
                 // A park shown before may have left the unlock button on.
@@ -127,7 +127,7 @@ public class Panel_yuanqu2 : Panel_yuanquUnit
 
                 // When currency is the only missing condition, the insufficient-funds button is
                 // shown with the cost, and the requirement hints stay hidden.
-                if (!GameManager.Instance.dataManager.getWhetherNEnough(parkData.Unlockconsumption) && parkData.unlockConditions2_lv <= GameManager.Instance.dataManager.MianTreenLv 
+                if (!GameManager.Instance.dataManager.getWhetherNEnough(parkData.Unlockconsumption) && parkData.unlockConditions2_lv <= GameManager.Instance.dataManager.MainTreenLv 
                 && GameManager.Instance.buildingManager.DicTionOrchard[parkData.unlockConditions1_id].GrowingNumber > 0)
                 {
                     Btn_zhiqian.gameObject.SetActive(false);
@@ -138,7 +138,7 @@ public class Panel_yuanqu2 : Panel_yuanquUnit
                
                 // The level hint and the orchard hint can both be shown. Either one switches to
                 // the button that leads to the requirement.
-                if (parkData.unlockConditions2_lv > GameManager.Instance.dataManager.MianTreenLv)
+                if (parkData.unlockConditions2_lv > GameManager.Instance.dataManager.MainTreenLv)
                 {
                     img_bumanzuObj1.SetActive(true);
                     Btn_buzu.gameObject.SetActive(false);

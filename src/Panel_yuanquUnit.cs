@@ -75,7 +75,7 @@ public class Panel_yuanquUnit : PanelBase
         {
             //可解锁
             if (GameManager.Instance.dataManager.getWhetherNEnough(parkData.Unlockconsumption)
-                && parkData.unlockConditions2_lv <= GameManager.Instance.dataManager.MianTreenLv &&
+                && parkData.unlockConditions2_lv <= GameManager.Instance.dataManager.MainTreenLv &&
                 GameManager.Instance.buildingManager.DicTionOrchard[parkData.unlockConditions1_id].GrowingNumber != 0)
             {
                 // Coins are enough, the main tree level is reached and the prerequisite park is
@@ -86,7 +86,7 @@ public class Panel_yuanquUnit : PanelBase
             }
             //钱不够 解锁条件达到视频解锁
             else if (!GameManager.Instance.dataManager.getWhetherNEnough(parkData.Unlockconsumption)&&
-                parkData.unlockConditions2_lv <= GameManager.Instance.dataManager.MianTreenLv&&
+                parkData.unlockConditions2_lv <= GameManager.Instance.dataManager.MainTreenLv&&
                 GameManager.Instance.buildingManager.DicTionOrchard[parkData.unlockConditions1_id].GrowingNumber > 0)
             {
                 //不解锁可完成数量计数

@@ -152,7 +152,7 @@ public class OrchardTests
         Assert.Equal("50.0c", Text("Panel_guoyuan/panel_GuoyuanUnit2/Btn_zaizhong/Txt_huafei2"));
         Host.Click(Show + "Panel_guoyuan/panel_GuoyuanUnit2/Btn_zaizhong");
 
-        Assert.Equal(1, Data.MianTreenLv);
+        Assert.Equal(1, Data.MainTreenLv);
         Assert.Equal("10.0c", Text("Panel_main/imageIocn_Gold/GoldNumTxt"));
         var tree = GameManager.Instance.buildingManager.MainTreen.GetComponent<Spine.Unity.SkeletonAnimation>();
         Assert.Equal("shinian", tree.initialSkinName);
