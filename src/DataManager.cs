@@ -216,7 +216,7 @@ public class DataManager
         OnActionGuideComp?.Invoke();
     }
 
-    public void DuideUPdate()
+    public void GuideUPdate()
     {
         OnActionGuideComp?.Invoke();
     }
@@ -352,7 +352,7 @@ public class DataManager
     /// <summary>
     /// The key is "id-lv", so id 5 at level 2 looks up "5-2". Returns null when the key is missing.
     /// </summary>
-    public decorationTable.TableDecor getAdornmentDAta(int id, int lv)
+    public decorationTable.TableDecor getAdornmentData(int id, int lv)
     {
         string key = string.Format("{0}-{1}", id, lv);
         if (!decorationTable.DicDecorationTable.ContainsKey(key))

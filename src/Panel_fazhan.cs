@@ -112,7 +112,7 @@ public class Panel_fazhan : PanelBase
         // task keeps its index, and once claimed it shows only the go-to button.
         GetDDta();
         Colose();
-        GameManager.Instance.dataManager.DuideUPdate();
+        GameManager.Instance.dataManager.GuideUPdate();
     }
     public void Btn_OFrew()
     {  
@@ -124,7 +124,7 @@ public class Panel_fazhan : PanelBase
         PlayerPrefs.SetInt(GuideTaskId_Key, Guideid);
         GetDDta();
         Colose();
-        GameManager.Instance.dataManager.DuideUPdate();
+        GameManager.Instance.dataManager.GuideUPdate();
     }
     public void BtnToTravelTo() {
 

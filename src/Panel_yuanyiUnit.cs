@@ -52,7 +52,7 @@ public class Panel_yuanyiUnit : MonoBehaviour
         // buttons.
         Btn_zaizhong.onClick.AddListener(Btn_Onlick);
         Btn_Unlock.onClick.AddListener(Btn_Onlick);
-        tableDecor = GameManager.Instance.dataManager.getAdornmentDAta(dataL.data.id, dataL.lv);
+        tableDecor = GameManager.Instance.dataManager.getAdornmentData(dataL.data.id, dataL.lv);
 
         transform.localScale = Vector3.one;
         UPdateUI();
@@ -77,7 +77,7 @@ public class Panel_yuanyiUnit : MonoBehaviour
 
         Name.text = dataL.data.buildingName;
         // The table row is read again here because the level may have changed since Init.
-        tableDecor = GameManager.Instance.dataManager.getAdornmentDAta(dataL.data.id, dataL.lv);
+        tableDecor = GameManager.Instance.dataManager.getAdornmentData(dataL.data.id, dataL.lv);
         Txt_xiaoguo.text = string.Format("{0}",dataL.data.EddectDescribe);
         Txt_xiaoguo1.text = string.Format("{0}{1}", tableDecor.bonus, dataL.data.EddectDescribeUnit);
         Txt_xiaoguo2.text = string.Format("{0}{1}", tableDecor.bonus2, dataL.data.EddectDescribeUnit);

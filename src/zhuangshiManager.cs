@@ -117,7 +117,7 @@ public class zhuangshiUnit : MonoBehaviour
     {
         // Cost is looked up at the current level before the increment, so the price paid is that
         // of the level being left.
-        decorationTable.TableDecor tableDecor = GameManager.Instance.dataManager.getAdornmentDAta(data.id, lv);
+        decorationTable.TableDecor tableDecor = GameManager.Instance.dataManager.getAdornmentData(data.id, lv);
         GameManager.Instance.dataManager.RNumberDiamonds(tableDecor.CurDiamond);
         lv++;
         PlayerPrefs.SetInt(LV_Key, lv);
@@ -170,7 +170,7 @@ public class zhuangshiUnit : MonoBehaviour
     /// </summary>
     public float getGain()
     {
-        return GameManager.Instance.dataManager.getAdornmentDAta(data.id, lv).bonus;
+        return GameManager.Instance.dataManager.getAdornmentData(data.id, lv).bonus;
     }
 
 }
