@@ -61,20 +61,20 @@ public class fruitTreesData
     }
 
     //用作显示的Str时，index为0是显示基值，为1以1000为单位的钱币
-    public static float GetNumOrUnitNum(string strNumber, int indedXorX)
+    public static float GetNumOrUnitNum(string strNumber, int index)
     {
         string[] vs = strNumber.Split('X');
         float val = float.Parse(vs[0], CultureInfo.InvariantCulture);
         int Num = int.Parse(vs[1]);
-        if (indedXorX == 0)
+        if (index == 0)
         {
             return val;
         }
-        else if (indedXorX == 1)
+        else if (index == 1)
         {
             return Num;
         }
-        else { Debug.Log("获取索引出现问题：" + indedXorX); }
+        else { Debug.Log("获取索引出现问题：" + index); }
         return 0;
     }
 
