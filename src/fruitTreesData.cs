@@ -128,7 +128,6 @@ public class fruitTreesData
 
     public static string calculatingUnit(float Num, int Ounit)
     {
-        int w = 0;
         int count = 0;
         // Divides only while the value is strictly above 1000, so exactly 1000 stays at 1000. The
         // format switches to an integer strictly above 100.
@@ -136,9 +135,8 @@ public class fruitTreesData
         {
             Num = Num / 1000;
             count++;
-            w = count;
         }
-        var str1 = GameManager.Instance.GetUnitStr(w + Ounit);
+        var str1 = GameManager.Instance.GetUnitStr(count + Ounit);
         if (Num > 100) { return string.Format("{0}{1}", ((int)Num), str1); }
         else
         {
@@ -153,12 +151,10 @@ public class fruitTreesData
     /// </summary>
     public static string calculatingUnit2(float Num, int Ounit)
     {
-        int w = 0;
         while (Num >=1000)
         {
             Num = Num / 1000;
             Ounit++;
-            w++;//处理多次整除的循环
         }
         return string.Format(CultureInfo.InvariantCulture, "{0}X{1}", (Num), Ounit);
     }
