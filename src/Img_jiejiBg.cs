@@ -44,8 +44,8 @@ public class Img_jiejiBg : MonoBehaviour
         RightImg_shuiguo.sprite = Resources.Load(orchard.data.fImagePath, typeof(Sprite)) as Sprite;
 
         LorderData.LorderTable lorderTable = GameManager.Instance.dataManager.getLorder(orchard.TrainingLV);
-        LeftImage.sprite = Resources.Load(lorderTable.LeftIamgePath, typeof(Sprite)) as Sprite;
-        RightImage.sprite = Resources.Load(lorderTable.RightIamgePath, typeof(Sprite)) as Sprite;
+        LeftImage.sprite = Resources.Load(lorderTable.LeftImagePath, typeof(Sprite)) as Sprite;
+        RightImage.sprite = Resources.Load(lorderTable.RightImagePath, typeof(Sprite)) as Sprite;
 
         Txt_jiageBeishu.text = string.Format("{0}", lorderTable.ShowRatio);
         // The bar runs from NeedRank to firstOrder of the current order tier, with TrainingLV as

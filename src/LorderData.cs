@@ -115,16 +115,16 @@ public class LorderData
         /// <summary>
         /// 左图地址
         /// </summary>
-        public string LeftIamgePath;
+        public string LeftImagePath;
         /// <summary>
         /// 右图地址
         /// </summary>
-        public string RightIamgePath;
+        public string RightImagePath;
         /// <summary>
         /// OrderEtc is 1 in every row of the table.
         /// </summary>
         public LorderTable(int NeedRank, string gain, int OrderEtc, string ShowRatio, int firstOrder, int LeftStarsNum, int RightStarsNum,
-             string LeftIamgePath, string RightIamgePath)
+             string LeftImagePath, string RightImagePath)
         {
             this.NeedRank = NeedRank;
             this.gain = gain;//收益倍数 公式：1.23X5 12.3万
@@ -133,8 +133,8 @@ public class LorderData
             this.firstOrder = firstOrder;
             this.LeftStarsNum = LeftStarsNum;
             this.RightStarsNum = RightStarsNum;
-            this.LeftIamgePath = LeftIamgePath;
-            this.RightIamgePath = RightIamgePath;
+            this.LeftImagePath = LeftImagePath;
+            this.RightImagePath = RightImagePath;
         }
     }
 }
