@@ -78,9 +78,9 @@ public class Panel_yuanyiUnit : MonoBehaviour
         Name.text = dataL.data.buildingName;
         // The table row is read again here because the level may have changed since Init.
         tableDecor = GameManager.Instance.dataManager.getAdornmentData(dataL.data.id, dataL.lv);
-        Txt_xiaoguo.text = string.Format("{0}",dataL.data.EddectDescribe);
-        Txt_xiaoguo1.text = string.Format("{0}{1}", tableDecor.bonus, dataL.data.EddectDescribeUnit);
-        Txt_xiaoguo2.text = string.Format("{0}{1}", tableDecor.bonus2, dataL.data.EddectDescribeUnit);
+        Txt_xiaoguo.text = string.Format("{0}",dataL.data.EffectDescribe);
+        Txt_xiaoguo1.text = string.Format("{0}{1}", tableDecor.bonus, dataL.data.EffectDescribeUnit);
+        Txt_xiaoguo2.text = string.Format("{0}{1}", tableDecor.bonus2, dataL.data.EffectDescribeUnit);
 
 
         int lv = dataL.lv;

@@ -17,8 +17,8 @@ public class buildingData
      */
     public int id;
     public string buildingName;
-    public string EddectDescribe;
-    public string EddectDescribeUnit;
+    public string EffectDescribe;
+    public string EffectDescribeUnit;
     public string ImagePath;
     /// <summary>
     /// This is used only by effects that target a single tree. According to the header note, the
@@ -27,13 +27,13 @@ public class buildingData
     public int fruitTreesID;
 
     public string SkinName;
-    public buildingData(int id, string buildingName, string EddectDescribe, string EddectDescribeUnit, string ImagePath, int fruitTreesID,string SkinName)
+    public buildingData(int id, string buildingName, string EffectDescribe, string EffectDescribeUnit, string ImagePath, int fruitTreesID,string SkinName)
     {
         this.id = id;
-        this.EddectDescribe = EddectDescribe;
+        this.EffectDescribe = EffectDescribe;
         this.buildingName = buildingName;
         this.ImagePath = ImagePath;
-        this.EddectDescribeUnit = EddectDescribeUnit;
+        this.EffectDescribeUnit = EffectDescribeUnit;
         this.fruitTreesID = fruitTreesID;
         this.SkinName = SkinName;
 
