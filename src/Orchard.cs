@@ -261,14 +261,14 @@ public class Orchard: MonoBehaviour
     {
         var val = fruitTreesData.GetNumOrUnitNum(data.initialPrice, 0);
         var unit = (int)fruitTreesData.GetNumOrUnitNum(data.initialPrice, 1);
-        float BRodd = 0;
+        float breedingBonus = 0;
         // Breeding adds a linear bonus: val * (1 + PriceCoefficient * TrainingLV).
         for (int i = 0; i < TrainingLV; i++)
         {
-            BRodd += val * data.PriceCoefficient;
+            breedingBonus += val * data.PriceCoefficient;
         }
 
-        val += BRodd;
+        val += breedingBonus;
 
         while (val > 1000)
         {
@@ -299,9 +299,9 @@ public class Orchard: MonoBehaviour
         }
 
 
-        var dataInt = GameManager.Instance.dataManager.GetMaidenhairTreeAdd();
-        val2 = fruitTreesData.GetNumOrUnitNum(dataInt, 0);
-        unit2 = (int)fruitTreesData.GetNumOrUnitNum(dataInt, 1);
+        var mainTreeBonus = GameManager.Instance.dataManager.GetMaidenhairTreeAdd();
+        val2 = fruitTreesData.GetNumOrUnitNum(mainTreeBonus, 0);
+        unit2 = (int)fruitTreesData.GetNumOrUnitNum(mainTreeBonus, 1);
         if (unit2 == 0)
         {
             val *= val2;
@@ -335,13 +335,13 @@ public class Orchard: MonoBehaviour
     {
         var val = fruitTreesData.GetNumOrUnitNum(data.initialPrice, 0);
         var unit = (int)fruitTreesData.GetNumOrUnitNum(data.initialPrice, 1);
-        float BRodd = 0;
+        float breedingBonus = 0;
         for (int i = 0; i < TrainingLV; i++)
         {
-            BRodd += val * data.PriceCoefficient;
+            breedingBonus += val * data.PriceCoefficient;
         }
 
-        val += BRodd;
+        val += breedingBonus;
 
         while (val > 1000)
         {
@@ -370,9 +370,9 @@ public class Orchard: MonoBehaviour
         }
 
 
-        var dataInt = GameManager.Instance.dataManager.GetMaidenhairTreeAdd();
-        val2 = fruitTreesData.GetNumOrUnitNum(dataInt, 0);
-        unit2 = (int)fruitTreesData.GetNumOrUnitNum(dataInt, 1);
+        var mainTreeBonus = GameManager.Instance.dataManager.GetMaidenhairTreeAdd();
+        val2 = fruitTreesData.GetNumOrUnitNum(mainTreeBonus, 0);
+        unit2 = (int)fruitTreesData.GetNumOrUnitNum(mainTreeBonus, 1);
         if (unit2 == 0)
         {
             val *= val2;
@@ -407,13 +407,13 @@ public class Orchard: MonoBehaviour
     {
         var val = fruitTreesData.GetNumOrUnitNum(data.initialPrice, 0);
         var unit = (int)fruitTreesData.GetNumOrUnitNum(data.initialPrice, 1);
-        float BRodd = 0;
+        float breedingBonus = 0;
         for (int i = 0; i < TrainingLV; i++)
         {
-            BRodd += val * data.PriceCoefficient;
+            breedingBonus += val * data.PriceCoefficient;
         }
 
-        val += BRodd;
+        val += breedingBonus;
 
       
         return fruitTreesData.calculatingUnit2(val, unit);
@@ -489,19 +489,19 @@ public class Orchard: MonoBehaviour
     {
         for (int i = 0; i < TransNode.childCount; i++)
         {
-            var waitForKJs = TransNode.GetChild(i).gameObject;
+            var tree = TransNode.GetChild(i).gameObject;
             // A locked plot hides only its first node and stops, since Init already hid the rest.
             if (GrowingNumber == 0)
             {
-                waitForKJs.SetActive(false);
+                tree.SetActive(false);
                 break;
             }
 
-            waitForKJs.SetActive(true);
+            tree.SetActive(true);
             if (i < GrowingNumber)
             {
 
-                skeletonAnimation = waitForKJs.GetComponent<SkeletonAnimation>();
+                skeletonAnimation = tree.GetComponent<SkeletonAnimation>();
                 skeletonAnimation.initialSkinName = data.SkinName;
                 skeletonAnimation.Initialize(true);
                 skeletonAnimation.state.SetAnimation(0, "idle", true);
@@ -515,7 +515,7 @@ public class Orchard: MonoBehaviour
                     return;
                 }
 
-                skeletonAnimation = waitForKJs.GetComponent<SkeletonAnimation>();
+                skeletonAnimation = tree.GetComponent<SkeletonAnimation>();
                 skeletonAnimation.initialSkinName = "paizi";
                 skeletonAnimation.Initialize(true);
 
@@ -528,14 +528,14 @@ public class Orchard: MonoBehaviour
 
         for (int i = 0; i < transformList.Count; i++)
         {
-            var waitForKJs = transformList[i].gameObject;
+            var fruit = transformList[i].gameObject;
             if (i < GrowingNumber)
             {
-                waitForKJs.SetActive(true);
+                fruit.SetActive(true);
             }
             else
             {
-                waitForKJs.SetActive(false);
+                fruit.SetActive(false);
             }
         }
     }
@@ -565,17 +565,17 @@ public class Orchard: MonoBehaviour
             return null;
         }
 
-        var Iindex = 0;
+        var index = 0;
         for (int i = 0; i < transList.Count; i++)
         {
-            if (Vector3.Distance(transList[i].position, VisPos)< Vector3.Distance(transList[Iindex].position, VisPos))
+            if (Vector3.Distance(transList[i].position, VisPos)< Vector3.Distance(transList[index].position, VisPos))
             {
-                Iindex = i;
+                index = i;
             }
         }
 
-        transList[Iindex].gameObject.SetActive(false);
-        return transList[Iindex];
+        transList[index].gameObject.SetActive(false);
+        return transList[index];
     }
 
 
