@@ -115,21 +115,21 @@ public class BuildingManager: MonoBehaviour
     /// 获取当前时候时间倍数
     /// </summary>
     /// <returns></returns>
-    public float GetCurFruittreesPickingTime(int FruittereesId)
+    public float GetCurFruittreesPickingTime(int fruitTreesId)
     {
         // -1 means no particular tree. Both -1 and an unknown id fall back to a picking time of 2.
-        if (FruittereesId == -1)
+        if (fruitTreesId == -1)
         {
             return 2;
         }
         else
         {
-            if (!DicTionOrchard.ContainsKey(FruittereesId))
+            if (!DicTionOrchard.ContainsKey(fruitTreesId))
             {
-                Debug.Log("id超出：" + FruittereesId);
+                Debug.Log("id超出：" + fruitTreesId);
                 return 2;
             }
-            return DicTionOrchard[FruittereesId].GetpickTime();
+            return DicTionOrchard[fruitTreesId].GetpickTime();
         }
     }
 
@@ -138,22 +138,22 @@ public class BuildingManager: MonoBehaviour
     /// </summary>
     /// <param name="id"></param>
 
-    public void Peiyu(int id,bool isLookViw = false)
+    public void Peiyu(int id,bool isLookVideo = false)
     {
-        DicTionOrchard[id].foster(isLookViw);
+        DicTionOrchard[id].foster(isLookVideo);
         if (onActionPriyuLvUP != null)
         {
             onActionPriyuLvUP(id);
         }
     }
 
-    public void portalBuildingLvUp(bool isFreenUnlock)
+    public void portalBuildingLvUp(bool isFreeUnlock)
     {
-        // When isFreenUnlock is false this calls the overload without arguments, not
+        // When isFreeUnlock is false this calls the overload without arguments, not
         // upgrade(false).
-        if (isFreenUnlock)
+        if (isFreeUnlock)
         {
-            portalBuilding.upgrade(isFreenUnlock);
+            portalBuilding.upgrade(isFreeUnlock);
         }
         else
         {

@@ -160,9 +160,9 @@ public class Orchard: MonoBehaviour
     /// <summary>
     /// 改良采摘方式
     /// </summary>
-    public void ImprovedAcquisitionMethod(bool isLookViw = false)
+    public void ImprovedAcquisitionMethod(bool isLookVideo = false)
     {
-        if (!isLookViw)
+        if (!isLookVideo)
         {
             GameManager.Instance.RGold(getGraUPcollectLvGold());
         }
@@ -245,9 +245,9 @@ public class Orchard: MonoBehaviour
     /// <summary>
     /// 改良
     /// </summary>
-    public void foster(bool islookviw)
+    public void foster(bool isLookVideo)
     {
-        if (!islookviw)
+        if (!isLookVideo)
         {
             GameManager.Instance.RGold(getfosterPrice());
         }
