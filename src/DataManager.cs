@@ -204,11 +204,11 @@ public class DataManager
     }
 
 
-    public void CompGuideTask(TaskLabel IndexF, int id)
+    public void CompGuideTask(TaskLabel taskLabel, int id)
     {
         foreach (var item in DicGuideTaskData)
         {
-            if (item.Value.data.taskLabel == IndexF)
+            if (item.Value.data.taskLabel == taskLabel)
             {
                 item.Value.CompGuideTask(id);
             }
@@ -231,11 +231,11 @@ public class DataManager
     /// After the matching tasks complete, the last unfinished task is also completed if it is the
     /// only one left. An empty table gives Count - 1 = -1, which never matches.
     /// </summary>
-    public void CompDailyTask(TaskLabel IndexF)
+    public void CompDailyTask(TaskLabel taskLabel)
     {
         foreach (var item in DicDailyTaskData)
         {
-            if (item.Value.data.taskLabel == IndexF)
+            if (item.Value.data.taskLabel == taskLabel)
             {
                 item.Value.CompTask();
             }
@@ -262,11 +262,11 @@ public class DataManager
         OnActionTaskComp?.Invoke();
     }
 
-    public void CompAchievementTask(TaskLabel IndexF)
+    public void CompAchievementTask(TaskLabel taskLabel)
     {
         foreach (var item in DicAchievementTaskData)
         {
-            if (item.Value.data.taskLabel == IndexF)
+            if (item.Value.data.taskLabel == taskLabel)
             {
                 item.Value.CompTask();
             }
@@ -275,11 +275,11 @@ public class DataManager
     }
 
 
-    public void CompSevenDaysTask(TaskLabel IndexF)
+    public void CompSevenDaysTask(TaskLabel taskLabel)
     {
         foreach (var item in DicSevenDaysTaskData)
         {
-            if (item.Value.data.taskLabel == IndexF)
+            if (item.Value.data.taskLabel == taskLabel)
             {
                 item.Value.CompTask();
             }
@@ -287,11 +287,11 @@ public class DataManager
 
     }
 
-    public void CompTenDaysTask(TaskLabel IndexF)
+    public void CompTenDaysTask(TaskLabel taskLabel)
     {
         foreach (var item in DicTenDaysTaskData)
         {
-            if (item.Value.data.taskLabel == IndexF)
+            if (item.Value.data.taskLabel == taskLabel)
             {
                 item.Value.CompTask();
             }
