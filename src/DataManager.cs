@@ -44,7 +44,7 @@ public class DataManager
     public int GameTimeNum;
     public TimeSpan ActiveRemainingTime;
     public int MaxOfflineTime = 180;
-    public float IsAcceleratePicking;
+    public float AcceleratePickingTime;
     public event Action<float> OnActionAddGoldnum;
     public event Action OnActionChangeNumberDiamonds;
     public event Action OnActionChangeredEnvelopeNum;
@@ -224,7 +224,7 @@ public class DataManager
 
     public void OpenAcceleratePicking(int time)
     {
-        IsAcceleratePicking = time;
+        AcceleratePickingTime = time;
     }
 
     /// <summary>

@@ -142,7 +142,7 @@ public class Orchard: MonoBehaviour
     /// </summary>
     public float getCzTimeWvF()
     {
-        if (GameManager.Instance.dataManager.IsAcceleratePicking>0)
+        if (GameManager.Instance.dataManager.AcceleratePickingTime>0)
         {
             return 500f;
         }

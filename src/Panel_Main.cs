@@ -334,16 +334,16 @@ public class Panel_Main : PanelBase
         }
 
         //加速采摘计时器
-        if (GameManager.Instance.dataManager.IsAcceleratePicking > 0)
+        if (GameManager.Instance.dataManager.AcceleratePickingTime > 0)
         {
             //计时器节点显示
             if (!Btn_Timetxt.transform.parent.parent.gameObject.activeSelf) Btn_Timetxt.transform.parent.parent.gameObject.SetActive(true);
 
             //计时加速
-            GameManager.Instance.dataManager.IsAcceleratePicking -= Time.deltaTime;
+            GameManager.Instance.dataManager.AcceleratePickingTime -= Time.deltaTime;
 
             //时间转换 时分秒
-            JsTimer = GameManager.Instance.dataManager.IsAcceleratePicking;
+            JsTimer = GameManager.Instance.dataManager.AcceleratePickingTime;
             int Minute;
             //分钟转换
             Minute = (int)(JsTimer / 60);

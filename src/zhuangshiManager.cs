@@ -42,7 +42,7 @@ public class zhuangshiManager : MonoBehaviour
     {
         // While accelerated picking is on, every decoration reports a flat 500 and its own
         // level-based bonus is ignored.
-        if (GameManager.Instance.dataManager.IsAcceleratePicking>0)//生产5倍
+        if (GameManager.Instance.dataManager.AcceleratePickingTime>0)//生产5倍
         {
             return 500;
         }

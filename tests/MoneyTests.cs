@@ -28,7 +28,7 @@ public class MoneyTests
         Host.Click("Canvas/ShowRoot/Panel_main/Btn_kuaisucaizhai");
         Assert.Equal("快速采摘180秒", Txt("Panel_liwu/liwu3/Img_coin/Txt_jinbi"));
         Host.Click("Canvas/ShowRoot/Panel_liwu/receiveB");
-        Assert.InRange(Data.IsAcceleratePicking, 179, 180);
+        Assert.InRange(Data.AcceleratePickingTime, 179, 180);
         Assert.Equal(1, Data.DicDailyTaskData.Values.Single(t => t.data.taskLabel == TaskLabel.youjian).CurCompNum);
         Assert.False(Engine.FindPath("Canvas/ShowRoot/Panel_liwu")?.activeInHierarchy ?? false);
         Assert.Empty(Engine.Errors);

@@ -136,7 +136,7 @@ public class OrchardWorldTests
 
         Host.Click("Canvas/ShowRoot/Panel_qiyu/receiveBtn");
 
-        Assert.InRange(GameManager.Instance.dataManager.IsAcceleratePicking, 179, 180);
+        Assert.InRange(GameManager.Instance.dataManager.AcceleratePickingTime, 179, 180);
         Assert.Empty(Engine.Errors);
     }
 
