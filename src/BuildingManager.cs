@@ -74,13 +74,12 @@ public class BuildingManager: MonoBehaviour
         portalLeave = game.portalNode.Find("chuansongzhen2/point");
         MainTreen = game.MainTreen;
         {
-            Transform _trans = MainTreen;
             //主树
-            SkeletonRenderer skeletonRenderer = _trans.GetComponent<SkeletonAnimation>();
+            SkeletonRenderer skeletonRenderer = MainTreen.GetComponent<SkeletonAnimation>();
             // Throws if MainTreenLv has no entry in DicMainTreenData.
             skeletonRenderer.initialSkinName = dataManager.DicMainTreenData[dataManager.MainTreenLv].SkinName;
             skeletonRenderer.Initialize(true,false);
-            GameManager.depthSet(_trans.position, _trans);
+            GameManager.depthSet(MainTreen.position, MainTreen);
         }
 
         {

@@ -788,11 +788,9 @@ public class DataManager
     /// Duration() makes the gap absolute, so a clock set backwards still counts as elapsed time.
     /// RetType 0 returns whole minutes; any other value returns whole days.
     /// </summary>
-    public int GetTimeDifferenceF(DateTime dateTime1Star, DateTime dateTime2end, int RetType)
+    public int GetTimeDifferenceF(DateTime startTime, DateTime endTime, int RetType)
     {
-        System.DateTime StarTime = new System.DateTime(dateTime1Star.Ticks);
-        System.DateTime endTime = new System.DateTime(dateTime2end.Ticks);
-        TimeSpan ts = endTime.Subtract(StarTime).Duration();
+        TimeSpan ts = endTime.Subtract(startTime).Duration();
         if (RetType == 0)
         {
 
@@ -801,12 +799,10 @@ public class DataManager
         return (int)ts.TotalDays;
     }
 
-    public TimeSpan GetTimeDifferenceF2(DateTime dateTime1Star, DateTime dateTime2end)
+    public TimeSpan GetTimeDifferenceF2(DateTime startTime, DateTime endTime)
     {
-        System.DateTime StarTime = new System.DateTime(dateTime1Star.Ticks);
-        System.DateTime endTime = new System.DateTime(dateTime2end.Ticks);
 
-        TimeSpan ts = endTime > StarTime ? endTime.Subtract(StarTime) : TimeSpan.Zero;
+        TimeSpan ts = endTime > startTime ? endTime.Subtract(startTime) : TimeSpan.Zero;
         return ts;
     }
 

@@ -48,9 +48,8 @@ public class GameManager
         dataManager.Init();
         SequenceTable.Init(NumberToString);
         LoadMainUI();
-        Transform objTransform = game.CrchaTrans;
 
-        buildingManager.Init(dataManager, objTransform, game);
+        buildingManager.Init(dataManager, game.CrchaTrans, game);
 
         // 新手引导: only until the first guide is done, since OpenPanel shows a panel its Init hid.
         if (PlayerPrefs.GetInt(Panel_FirstLeadBase.BeginnerGuideIndex + Panel_FirstLead1.FirstID) == 0)
