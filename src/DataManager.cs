@@ -610,13 +610,13 @@ public class DataManager
     /// A negative balance fails. A cost in a higher unit fails. In the same unit the numbers are
     /// compared. If the player's unit is higher, the check passes.
     /// </summary>
-    public bool getWhetherNEnough(string GlodnumStr)
+    public bool getWhetherNEnough(string price)
     {
-        float addNum = fruitTreesData.GetNumOrUnitNum(GlodnumStr, 0);
-        int addunit = (int)fruitTreesData.GetNumOrUnitNum(GlodnumStr, 1);
+        float addNum = fruitTreesData.GetNumOrUnitNum(price, 0);
+        int addunit = (int)fruitTreesData.GetNumOrUnitNum(price, 1);
         float playGlodnum = fruitTreesData.GetNumOrUnitNum(GoldnumStr, 0);
         int playGlodunit = (int)fruitTreesData.GetNumOrUnitNum(GoldnumStr, 1);
-        Debug.Log(string.Format("判断是否金币是否足够:  原数额：{0}，比较数额：{1}", GoldnumStr, GlodnumStr));
+        Debug.Log(string.Format("判断是否金币是否足够:  原数额：{0}，比较数额：{1}", GoldnumStr, price));
         if (playGlodnum < 0)
         {
             return false;
