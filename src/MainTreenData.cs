@@ -32,14 +32,14 @@ public class MainTreenData
     /// <summary>
     /// 该阶解锁需要该阶第几个果树解锁
     /// </summary>
-	public int unlocid1;
+	public int unlockid1;
     /// <summary>
     /// 果树材质球的路径
     /// </summary>
     public string SkinName;
     public MainTreenData(int lv, string Name, string TreenObjPath,
             string TreenImagePath, string bonus, string consumption,
-            int unlocid1, string SkinName)
+            int unlockid1, string SkinName)
     {
         this.lv = lv;
         this.Name = Name;
@@ -47,7 +47,7 @@ public class MainTreenData
         this.TreenImagePath = TreenImagePath;
         this.bonus = bonus;
         this.consumption = consumption;
-        this.unlocid1 = unlocid1;
+        this.unlockid1 = unlockid1;
         this.SkinName = SkinName;
     }
 
@@ -57,12 +57,12 @@ public class MainTreenData
     /// </summary>
     public static void Init(Dictionary<int, MainTreenData> keyValuePairs)
     {
-        // Tier 0 is the only tier with zero consumption and unlocid1 0.
+        // Tier 0 is the only tier with zero consumption and unlockid1 0.
         keyValuePairs.Add(0, new MainTreenData(0, "一年果园",
             "yinian", "sprits/icon/guoyuan1",
             "1.00X0", "0.00X0", 0, "yinian"
         ));
-        // unlocid1 rises 4, 6, 7, 8, 9 over tiers 1 to 5. Bonus and consumption use the same
+        // unlockid1 rises 4, 6, 7, 8, 9 over tiers 1 to 5. Bonus and consumption use the same
         // "mantissaXexponent" text as LorderTable.gain.
         keyValuePairs.Add(1, new MainTreenData(1, "十年果园",
             "shinian", "sprits/icon/guoyuan2",

@@ -55,11 +55,11 @@ public class Panel_guoyuanUnit2 : Panel_guoyuanUnit
         Txt_name.text = data.Name;
         Txt_shouru.text = "x" + fruitTreesData.GetShowStr(data.bonus);
 
-        // Shows only the child whose index equals unlocid1, so the child order must follow the
+        // Shows only the child whose index equals unlockid1, so the child order must follow the
         // orchard ids.
         for (int i = 0; i < UnlockNameNode.childCount; i++)
         {
-            if (data.unlocid1 == i)
+            if (data.unlockid1 == i)
             {
                 UnlockNameNode.GetChild(i).gameObject.SetActive(true);
             }
@@ -68,8 +68,8 @@ public class Panel_guoyuanUnit2 : Panel_guoyuanUnit
                 UnlockNameNode.GetChild(i).gameObject.SetActive(false);
             }
         }
-        // Throws if unlocid1 is not a key of DicTionOrchard.
-        string str = GameManager.Instance.buildingManager.DicTionOrchard[data.unlocid1].data.fImagePath;
+        // Throws if unlockid1 is not a key of DicTionOrchard.
+        string str = GameManager.Instance.buildingManager.DicTionOrchard[data.unlockid1].data.fImagePath;
         Txt_jiesuo.sprite = (Sprite)Resources.Load(str, typeof(Sprite));
 
         Txt_huafei.text = fruitTreesData.GetShowStr(data.consumption);
