@@ -38,17 +38,17 @@ public class DataManager
     public string ShouRuShuStr;
     public int NumberDiamonds;
     public float redEnvelopeNum;
-    public int MianTreenLv;
+    public int MainTreenLv;
     public string OfflineTime;
     public int TimeF;
     public int GameTimeNum;
     public TimeSpan ActiveRemainingTime;
     public int MaxOfflineTime = 180;
-    public float IsAcceleratePicking;
+    public float AcceleratePickingTime;
     public event Action<float> OnActionAddGoldnum;
     public event Action OnActionChangeNumberDiamonds;
     public event Action OnActionChangeredEnvelopeNum;
-    public event Action OnActionMianTreenUP;
+    public event Action OnActionMainTreenUP;
     public event Action OnActionGuideComp;
     public event Action OnActionTaskComp;
 
@@ -102,11 +102,11 @@ public class DataManager
 
         if (!PlayerPrefs.HasKey(MaidenhairTreeStr_Key))
         {
-            MianTreenLv = 0;
+            MainTreenLv = 0;
         }
         else
         {
-            MianTreenLv = PlayerPrefs.GetInt(MaidenhairTreeStr_Key);
+            MainTreenLv = PlayerPrefs.GetInt(MaidenhairTreeStr_Key);
         }
 
         if (!PlayerPrefs.HasKey(NumberDiamondsStr_Key))
@@ -204,11 +204,11 @@ public class DataManager
     }
 
 
-    public void CompGuideTask(TaskLabel IndexF, int id)
+    public void CompGuideTask(TaskLabel taskLabel, int id)
     {
         foreach (var item in DicGuideTaskData)
         {
-            if (item.Value.data.taskLabel == IndexF)
+            if (item.Value.data.taskLabel == taskLabel)
             {
                 item.Value.CompGuideTask(id);
             }
@@ -216,7 +216,7 @@ public class DataManager
         OnActionGuideComp?.Invoke();
     }
 
-    public void DuideUPdate()
+    public void GuideUPdate()
     {
         OnActionGuideComp?.Invoke();
     }
@@ -224,18 +224,18 @@ public class DataManager
 
     public void OpenAcceleratePicking(int time)
     {
-        IsAcceleratePicking = time;
+        AcceleratePickingTime = time;
     }
 
     /// <summary>
     /// After the matching tasks complete, the last unfinished task is also completed if it is the
     /// only one left. An empty table gives Count - 1 = -1, which never matches.
     /// </summary>
-    public void CompDailyTask(TaskLabel IndexF)
+    public void CompDailyTask(TaskLabel taskLabel)
     {
         foreach (var item in DicDailyTaskData)
         {
-            if (item.Value.data.taskLabel == IndexF)
+            if (item.Value.data.taskLabel == taskLabel)
             {
                 item.Value.CompTask();
             }
@@ -262,11 +262,11 @@ public class DataManager
         OnActionTaskComp?.Invoke();
     }
 
-    public void CompAchievementTask(TaskLabel IndexF)
+    public void CompAchievementTask(TaskLabel taskLabel)
     {
         foreach (var item in DicAchievementTaskData)
         {
-            if (item.Value.data.taskLabel == IndexF)
+            if (item.Value.data.taskLabel == taskLabel)
             {
                 item.Value.CompTask();
             }
@@ -275,11 +275,11 @@ public class DataManager
     }
 
 
-    public void CompSevenDaysTask(TaskLabel IndexF)
+    public void CompSevenDaysTask(TaskLabel taskLabel)
     {
         foreach (var item in DicSevenDaysTaskData)
         {
-            if (item.Value.data.taskLabel == IndexF)
+            if (item.Value.data.taskLabel == taskLabel)
             {
                 item.Value.CompTask();
             }
@@ -287,11 +287,11 @@ public class DataManager
 
     }
 
-    public void CompTenDaysTask(TaskLabel IndexF)
+    public void CompTenDaysTask(TaskLabel taskLabel)
     {
         foreach (var item in DicTenDaysTaskData)
         {
-            if (item.Value.data.taskLabel == IndexF)
+            if (item.Value.data.taskLabel == taskLabel)
             {
                 item.Value.CompTask();
             }
@@ -352,7 +352,7 @@ public class DataManager
     /// <summary>
     /// The key is "id-lv", so id 5 at level 2 looks up "5-2". Returns null when the key is missing.
     /// </summary>
-    public decorationTable.TableDecor getAdornmentDAta(int id, int lv)
+    public decorationTable.TableDecor getAdornmentData(int id, int lv)
     {
         string key = string.Format("{0}-{1}", id, lv);
         if (!decorationTable.DicDecorationTable.ContainsKey(key))
@@ -376,19 +376,19 @@ public class DataManager
     {
         if (isfree == false)
         {
-            GameManager.Instance.RGold(DicMainTreenData[MianTreenLv + 1].consumption);
+            GameManager.Instance.RGold(DicMainTreenData[MainTreenLv + 1].consumption);
         }
-        MianTreenLv++;
-        PlayerPrefs.SetInt(MaidenhairTreeStr_Key, MianTreenLv);
+        MainTreenLv++;
+        PlayerPrefs.SetInt(MaidenhairTreeStr_Key, MainTreenLv);
         Transform maidenhairTree = GameManager.Instance.buildingManager.MainTreen;
         Spine.Unity.SkeletonAnimation skeletonAnimation = maidenhairTree.GetComponent<Spine.Unity.SkeletonAnimation>();
         // Initialize(true) rebuilds the skeleton so the new initial skin takes effect before
         // "wakeup" plays.
-        skeletonAnimation.initialSkinName = DicMainTreenData[MianTreenLv].SkinName;
+        skeletonAnimation.initialSkinName = DicMainTreenData[MainTreenLv].SkinName;
         skeletonAnimation.Initialize(true);
         skeletonAnimation.state.SetAnimation(0, "wakeup", false);
         GameManager.Instance.game.PlayAnim(skeletonAnimation);
-        OnActionMianTreenUP?.Invoke();
+        OnActionMainTreenUP?.Invoke();
         // Depth is reapplied so the tree sorts correctly against nearby objects.
         GameManager.depthSet(maidenhairTree.position, maidenhairTree);
 
@@ -403,11 +403,11 @@ public class DataManager
 
     public string getMaidenhairTreeName()
     {
-        return DicMainTreenData[MianTreenLv].Name;
+        return DicMainTreenData[MainTreenLv].Name;
     }
     public string GetMaidenhairTreeAdd()
     {
-        return DicMainTreenData[MianTreenLv].bonus;
+        return DicMainTreenData[MainTreenLv].bonus;
     }
 
 
@@ -610,13 +610,13 @@ public class DataManager
     /// A negative balance fails. A cost in a higher unit fails. In the same unit the numbers are
     /// compared. If the player's unit is higher, the check passes.
     /// </summary>
-    public bool getWhetherNEnough(string GlodnumStr)
+    public bool getWhetherNEnough(string price)
     {
-        float addNum = fruitTreesData.GetNumOrUnitNum(GlodnumStr, 0);
-        int addunit = (int)fruitTreesData.GetNumOrUnitNum(GlodnumStr, 1);
+        float addNum = fruitTreesData.GetNumOrUnitNum(price, 0);
+        int addunit = (int)fruitTreesData.GetNumOrUnitNum(price, 1);
         float playGlodnum = fruitTreesData.GetNumOrUnitNum(GoldnumStr, 0);
         int playGlodunit = (int)fruitTreesData.GetNumOrUnitNum(GoldnumStr, 1);
-        Debug.Log(string.Format("判断是否金币是否足够:  原数额：{0}，比较数额：{1}", GoldnumStr, GlodnumStr));
+        Debug.Log(string.Format("判断是否金币是否足够:  原数额：{0}，比较数额：{1}", GoldnumStr, price));
         if (playGlodnum < 0)
         {
             return false;
@@ -712,7 +712,7 @@ public class DataManager
         string str;
         MainTreenData mainTreenData = DicMainTreenData[parkData.unlockConditions2_lv];
         str = mainTreenData.Name;
-        if (mainTreenData.lv > MianTreenLv)
+        if (mainTreenData.lv > MainTreenLv)
         {
             str = string.Format("<color=#CF98A3>{0}：{1}</color>", "条件", str);
             return str;
@@ -788,11 +788,9 @@ public class DataManager
     /// Duration() makes the gap absolute, so a clock set backwards still counts as elapsed time.
     /// RetType 0 returns whole minutes; any other value returns whole days.
     /// </summary>
-    public int GetTimeDifferenceF(DateTime dateTime1Star, DateTime dateTime2end, int RetType)
+    public int GetTimeDifferenceF(DateTime startTime, DateTime endTime, int RetType)
     {
-        System.DateTime StarTime = new System.DateTime(dateTime1Star.Ticks);
-        System.DateTime endTime = new System.DateTime(dateTime2end.Ticks);
-        TimeSpan ts = endTime.Subtract(StarTime).Duration();
+        TimeSpan ts = endTime.Subtract(startTime).Duration();
         if (RetType == 0)
         {
 
@@ -801,12 +799,10 @@ public class DataManager
         return (int)ts.TotalDays;
     }
 
-    public TimeSpan GetTimeDifferenceF2(DateTime dateTime1Star, DateTime dateTime2end)
+    public TimeSpan GetTimeDifferenceF2(DateTime startTime, DateTime endTime)
     {
-        System.DateTime StarTime = new System.DateTime(dateTime1Star.Ticks);
-        System.DateTime endTime = new System.DateTime(dateTime2end.Ticks);
 
-        TimeSpan ts = endTime > StarTime ? endTime.Subtract(StarTime) : TimeSpan.Zero;
+        TimeSpan ts = endTime > startTime ? endTime.Subtract(startTime) : TimeSpan.Zero;
         return ts;
     }
 

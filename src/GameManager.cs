@@ -12,7 +12,7 @@ public class GameManager
     private static GameManager _Instance;
     public Game game;
     public DataManager dataManager = new DataManager();
-    public Panel_Main pnael_Main;
+    public Panel_Main panel_Main;
 
     public visitorsManager visitorsManager;
     public BuildingManager buildingManager = new BuildingManager();
@@ -48,9 +48,8 @@ public class GameManager
         dataManager.Init();
         SequenceTable.Init(NumberToString);
         LoadMainUI();
-        Transform objTransform = game.CrchaTrans;
 
-        buildingManager.Init(dataManager, objTransform, game);
+        buildingManager.Init(dataManager, game.CrchaTrans, game);
 
         // 新手引导: only until the first guide is done, since OpenPanel shows a panel its Init hid.
         if (PlayerPrefs.GetInt(Panel_FirstLeadBase.BeginnerGuideIndex + Panel_FirstLead1.FirstID) == 0)
@@ -62,7 +61,7 @@ public class GameManager
     public void LoadMainUI()
     {
         UIManager.Instance.OpenPanel("Panel_main");
-        pnael_Main = UIManager.Instance.GetPanelUI<Panel_Main>("Panel_main");
+        panel_Main = UIManager.Instance.GetPanelUI<Panel_Main>("Panel_main");
 
         UIManager.Instance.OpenPanelFlyPanel("Panel_money");
         panel_money = UIManager.Instance.GetPanelUI<Panel_money>("Panel_money");

@@ -104,7 +104,7 @@ public class Panel_Main : PanelBase
         GameManager.Instance.OnActionUpdateVis += UpdateuI_peoplenum;
         GameManager.Instance.dataManager.OnActionChangeNumberDiamonds += UpdateTxt_zuanshi;
         GameManager.Instance.dataManager.OnActionChangeredEnvelopeNum += UPdateTxt_redEnvelope;
-        GameManager.Instance.dataManager.OnActionMianTreenUP += UPdateIncome;
+        GameManager.Instance.dataManager.OnActionMainTreenUP += UPdateIncome;
         GameManager.Instance.dataManager.OnActionGuideComp += UpdateGuideTask;
 
         // One-time setup; button listeners are added only once, so repeated enables don't stack
@@ -155,7 +155,7 @@ public class Panel_Main : PanelBase
         GameManager.Instance.OnActionUpdateVis -= UpdateuI_peoplenum;
         GameManager.Instance.dataManager.OnActionChangeNumberDiamonds -= UpdateTxt_zuanshi;
         GameManager.Instance.dataManager.OnActionChangeredEnvelopeNum -= UPdateTxt_redEnvelope;
-        GameManager.Instance.dataManager.OnActionMianTreenUP -= UPdateIncome;
+        GameManager.Instance.dataManager.OnActionMainTreenUP -= UPdateIncome;
     }
 
     //初始化
@@ -334,16 +334,16 @@ public class Panel_Main : PanelBase
         }
 
         //加速采摘计时器
-        if (GameManager.Instance.dataManager.IsAcceleratePicking > 0)
+        if (GameManager.Instance.dataManager.AcceleratePickingTime > 0)
         {
             //计时器节点显示
             if (!Btn_Timetxt.transform.parent.parent.gameObject.activeSelf) Btn_Timetxt.transform.parent.parent.gameObject.SetActive(true);
 
             //计时加速
-            GameManager.Instance.dataManager.IsAcceleratePicking -= Time.deltaTime;
+            GameManager.Instance.dataManager.AcceleratePickingTime -= Time.deltaTime;
 
             //时间转换 时分秒
-            JsTimer = GameManager.Instance.dataManager.IsAcceleratePicking;
+            JsTimer = GameManager.Instance.dataManager.AcceleratePickingTime;
             int Minute;
             //分钟转换
             Minute = (int)(JsTimer / 60);
