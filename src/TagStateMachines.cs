@@ -6,7 +6,7 @@ using UnityEngine.UI;
 /// <summary>
 /// Holds shared stateless singletons, so every per-visitor value must stay on the visitors object.
 /// </summary>
-public class tateMachine
+public class StateMachine
 {
     //访问主树的
     public static GoToMainTreen goToMainTreen = new GoToMainTreen();
@@ -41,7 +41,7 @@ public class tateMachine
 }
 
 //访问主树
-public class GoToMainTreen : tateMachine
+public class GoToMainTreen : StateMachine
 {
     public override void InitCurState(visitors visitors)
     {
@@ -61,7 +61,7 @@ public class GoToMainTreen : tateMachine
         {
             // SetState runs the next state's Init before this EndCurState, so EndCurState must not
             // undo what the new state sets up.
-            visitors.SetState(tateMachine.pickingMainTreen);
+            visitors.SetState(StateMachine.pickingMainTreen);
             EndCurState(visitors);
         }
     }
@@ -75,7 +75,7 @@ public class GoToMainTreen : tateMachine
 
 
 //主树采集
-public class pickingMainTreen : tateMachine
+public class pickingMainTreen : StateMachine
 {
     public override void InitCurState(visitors visitors)
     {
@@ -101,7 +101,7 @@ public class pickingMainTreen : tateMachine
         visitors.Img_jindu.fillAmount = visitors.Timeter / visitors.pickingTime;
         if (visitors.Timeter >= visitors.pickingTime)
         {
-            visitors.SetState(tateMachine.GotoOrchard);
+            visitors.SetState(StateMachine.GotoOrchard);
             EndCurState(visitors);
         }
     }
@@ -120,7 +120,7 @@ public class pickingMainTreen : tateMachine
 
 // 去果园入口
 
-public class GotoOrchard : tateMachine
+public class GotoOrchard : StateMachine
 {
     public override void InitCurState(visitors visitors)
     {
@@ -149,7 +149,7 @@ public class GotoOrchard : tateMachine
         visitors.transform.position += Time.deltaTime * visitors.MoveSpeed * visitors.MoveDir;
         if (Vector2.Distance(visitors.transform.position, visitors.targetTrans.position) < 0.1f)
         {
-            visitors.SetState(tateMachine.gotopickPoint);
+            visitors.SetState(StateMachine.gotopickPoint);
             EndCurState(visitors);
         }
     }
@@ -164,7 +164,7 @@ public class GotoOrchard : tateMachine
 
 //去采摘点
 
-public class GotopickPoint : tateMachine
+public class GotopickPoint : StateMachine
 {
 
     public override void InitCurState(visitors visitors)
@@ -193,7 +193,7 @@ public class GotopickPoint : tateMachine
         visitors.transform.position += Time.deltaTime * visitors.MoveSpeed * visitors.MoveDir;
         if (Vector2.Distance(visitors.transform.position, visitors.targetTrans.position) < 0.1f)
         {
-            visitors.SetState(tateMachine.collects);
+            visitors.SetState(StateMachine.collects);
             EndCurState(visitors);
         }
     }
@@ -204,7 +204,7 @@ public class GotopickPoint : tateMachine
     }
 }
 //采摘
-public class collect : tateMachine
+public class collect : StateMachine
 {
     public override void InitCurState(visitors visitors)
     {
@@ -262,7 +262,7 @@ public class collect : tateMachine
         visitors.PopGold(fruitTreesData.GetShowStr(visitors.orchard.getSellingPrice()));
         // Returns to GotoOrchard, which now targets the next orchard id or sends the visitor to
         // the exit when none are growing.
-        visitors.SetState(tateMachine.GotoOrchard);
+        visitors.SetState(StateMachine.GotoOrchard);
         visitors.Img_jindu.transform.parent.gameObject.SetActive(false);
         //完成区任务
         GameManager.Instance.dataManager.CompDailyTask(TaskLabel.SellFruit);
@@ -278,7 +278,7 @@ public class collect : tateMachine
 
 // 采集完成准备离开
 
-public class Leave : tateMachine
+public class Leave : StateMachine
 {
     public override void InitCurState(visitors visitors)
     {
@@ -313,7 +313,7 @@ public class Leave : tateMachine
 /// <summary>
 /// A state that does nothing.
 /// </summary>
-public class Idem : tateMachine
+public class Idem : StateMachine
 {
     public override void InitCurState(visitors visitors)
     {

@@ -22,7 +22,7 @@ public class visitors : MonoBehaviour
 
     public int StateIndex;//游客状态下标
     public int PickFruitreesid;//采摘id
-    public tateMachine tateMachine;//状态机
+    public StateMachine tateMachine;//状态机
     public Transform visitorsTrans;//自身位置
     public Transform MainTreeen;//起始位置
     public Transform targetTrans;//目标位置
@@ -56,7 +56,7 @@ public class visitors : MonoBehaviour
             isLoad = true;
         }
         // Goes straight to GoToMainTreen; isComp = true below keeps it still until Show.
-        SetState(tateMachine.goToMainTreen);
+        SetState(StateMachine.goToMainTreen);
         qipao.SetActive(false);
         Img_jindu.transform.parent.gameObject.SetActive(false);
         if (MoveSpeed == 0)
@@ -141,10 +141,10 @@ public class visitors : MonoBehaviour
         skeletonAnimation.Initialize(true);
     }
 
-    public void SetState(tateMachine tateMachine)
+    public void SetState(StateMachine stateMachine)
     {
-        this.tateMachine = tateMachine;
-        tateMachine.InitCurState(this);
+        this.tateMachine = stateMachine;
+        stateMachine.InitCurState(this);
     }
 
     public void UPdateState()

@@ -238,7 +238,7 @@ public class OrchardWorldTests
         visitor.PickFruitreesid = pickAt;
         visitor.orchard = orchards[pickAt];
         visitor.targetTrans = orchards[pickAt].traverseTransformList(visitor.transform.position);
-        visitor.SetState(tateMachine.collects);
+        visitor.SetState(StateMachine.collects);
         visitor.pickingTime = 0;
         visitor.isComp = false;
 
