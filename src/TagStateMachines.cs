@@ -313,7 +313,7 @@ public class Leave : StateMachine
 /// <summary>
 /// A state that does nothing.
 /// </summary>
-public class Idem : StateMachine
+public class Idle : StateMachine
 {
     public override void InitCurState(visitors visitors)
     {
