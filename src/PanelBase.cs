@@ -61,9 +61,9 @@ public class PanelBase : MonoBehaviour
         else
         {
             anim.Play("close_windows");
-            // Called by name, so renaming InvkoceColose breaks the delayed close without any
+            // Called by name, so renaming InvokeClose breaks the delayed close without any
             // compile error.
-            Invoke("InvkoceColose", 0.50f);
+            Invoke("InvokeClose", 0.50f);
            
         }
 
@@ -71,7 +71,7 @@ public class PanelBase : MonoBehaviour
         
 
     }
-    public void InvkoceColose()
+    public void InvokeClose()
     {
         gameObject.SetActive(false);
         transform.SetParent(UIManager.Instance.hideRoot);

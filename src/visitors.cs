@@ -172,10 +172,10 @@ public class visitors : MonoBehaviour
     {
         Goldnode.SetActive(true);
         Goldnum.text = Gold;
-        Invoke("HifeGold", 1f);
+        Invoke("HideGold", 1f);
     }
 
-    public void HifeGold()
+    public void HideGold()
     {
         Goldnode.SetActive(false);
     }

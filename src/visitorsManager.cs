@@ -12,8 +12,8 @@ public class visitorsManager : MonoBehaviour
     public Transform hiddenTrans;//隐藏父物体
     public Transform AccordingTrans;//访客真实父物体
     /// <summary>
-    /// Ids are queued because hiddenObj can run several times before the delayed HIde calls, and
-    /// each HIde must take the oldest.
+    /// Ids are queued because hiddenObj can run several times before the delayed Hide calls, and
+    /// each Hide must take the oldest.
     /// </summary>
     public List<int> kjhs;//临时数组防止同一帧中id传错
     public void Init()
@@ -82,10 +82,10 @@ public class visitorsManager : MonoBehaviour
         }
         DictionVisitors[visitorsid].PlayAnim("disappear");
         kjhs.Add(visitorsid);
-        Invoke("HIde", 0.5f);
+        Invoke("Hide", 0.5f);
     }
 
-    public void HIde()
+    public void Hide()
     {
         if (kjhs.Count > 0)
         {
