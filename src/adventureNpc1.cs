@@ -66,10 +66,10 @@ public class adventureNpc1 : MonoBehaviour
     public void Show()
     {
         isplayMove = true;
-        Amtion();
+        PlayMoveAnim();
     }
 
-    public void Amtion()
+    public void PlayMoveAnim()
     {
         if (MoveDir.x > 0)
         {
@@ -139,7 +139,7 @@ public class adventureNpc1 : MonoBehaviour
     {
         SetPos();
         isleave = true;
-        Amtion();
+        PlayMoveAnim();
         // The next special visitor is re-initialised 10 s after leaving starts, reusing this same
         // object.
         Invoke("GeneNpc1", 10);

@@ -96,7 +96,7 @@ public class visitors : MonoBehaviour
         {
             return;
         }
-        Amtion();
+        PlayMoveAnim();
         tateMachine.Update(this);
     }
 
@@ -107,7 +107,7 @@ public class visitors : MonoBehaviour
 
     public Vector3 MoveL;
 
-    public void Amtion()
+    public void PlayMoveAnim()
     {
         // Restarting a looping animation every step would freeze it on the first frame, so it only
         // changes when the direction changes.
