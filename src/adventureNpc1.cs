@@ -160,8 +160,7 @@ public class adventureNpc1 : MonoBehaviour
     {
         Vector3 PosT = NodeDoton.GetChild(nodeIndex).position;
 
-        Vector3 Pos = transform.position;
-        MoveDir = PosT - Pos;
+        MoveDir = PosT - transform.position;
 
         // z is cleared before normalising so depth differences don't slow the planar speed.
         MoveDir.z = 0;

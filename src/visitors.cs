@@ -89,8 +89,7 @@ public class visitors : MonoBehaviour
 
     public void FixedUpdate()
     {
-        Vector3 Pos = transform.position;
-        depthSet(Pos);
+        depthSet(transform.position);
 
         if (tateMachine == null || isComp)
         {
