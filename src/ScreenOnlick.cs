@@ -19,12 +19,11 @@ public class ScreenOnlick : MonoBehaviour, IPointerDownHandler, IPointerUpHandle
     {
         // Only a short tap opens a panel: the camera must flag a tap and the hold must last under
         // 0.1 s. Drags fall through to the reset below.
-        CameraT m_camera = Camera.main.GetComponent<CameraT>();
+        CameraT cameraT = Camera.main.GetComponent<CameraT>();
         //处理移动问题和点击问题
-        if (m_camera.isOnlickScreen&& m_camera.OnClickTime < 0.1f)
+        if (cameraT.isOnlickScreen&& cameraT.OnClickTime < 0.1f)
         {
-            Camera m_Camera = Camera.main;
-            Ray ray = m_Camera.ScreenPointToRay(Input.mousePosition);
+            Ray ray = Camera.main.ScreenPointToRay(Input.mousePosition);
             Debug.DrawRay(ray.origin, ray.direction, Color.red);
             RaycastHit hit;
             bool isHit = Physics.Raycast(ray, out hit);
@@ -60,7 +59,7 @@ public class ScreenOnlick : MonoBehaviour, IPointerDownHandler, IPointerUpHandle
             }
         }
         // Reset on every click, tap or not, so the next hold is timed from zero.
-        m_camera.OnClickTime = 0;
+        cameraT.OnClickTime = 0;
     }
 
     public void OnPointerDown(PointerEventData eventData)
