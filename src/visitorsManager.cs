@@ -43,12 +43,12 @@ public class visitorsManager : MonoBehaviour
         // Reuses a pooled hidden visitor when one exists, otherwise clones the template.
         if (hiddenTrans.childCount == 0)
         {
-            GameObject SnpcT;
-            SnpcT = GameObject.Instantiate(visitorsObj);
-            SnpcT.SetActive(true);
-            SnpcT.transform.parent = AccordingTrans;
-            SnpcT.transform.position = Apos.position;
-            visitors visitors = SnpcT.GetComponent<visitors>();
+            GameObject newNpc;
+            newNpc = GameObject.Instantiate(visitorsObj);
+            newNpc.SetActive(true);
+            newNpc.transform.parent = AccordingTrans;
+            newNpc.transform.position = Apos.position;
+            visitors visitors = newNpc.GetComponent<visitors>();
             // Ids are the current count, so a visitor is never removed from the dictionary when
             // hidden. Reusing one adds a second key for the same object.
             visitors.init(DictionVisitors.Count);
@@ -60,9 +60,9 @@ public class visitorsManager : MonoBehaviour
             childGame.SetActive(true);
             childGame.transform.parent = AccordingTrans;
             childGame.transform.position = Apos.position;
-            visitors childOjb = childGame.GetComponent<visitors>();
-            childOjb.init(DictionVisitors.Count);
-            DictionVisitors.Add(childOjb.id, childOjb);
+            visitors childVisitor = childGame.GetComponent<visitors>();
+            childVisitor.init(DictionVisitors.Count);
+            DictionVisitors.Add(childVisitor.id, childVisitor);
         }
 
         GameManager.Instance.Vischange(AccordingTrans.childCount);
