@@ -34,7 +34,7 @@ public class SceneLoad : MonoBehaviour
         // disabled screen never reacts to them.
         UnityCallJavaMgr.Instance.onActionAgree += Agree;
         UnityCallJavaMgr.Instance.onActionNoAgree += NoAgree;
-        UnityCallJavaMgr.Instance.onActionCloseAntiAddiction += isAgreeAddiction;
+        UnityCallJavaMgr.Instance.onActionCloseAntiAddiction += CloseAntiAddiction;
 
         // isLoadPanel is false until Start has run, so the first enable skips this block and Start
         // does the preload. A later re-enable resets the bar and shows the login button again; it
@@ -59,7 +59,7 @@ public class SceneLoad : MonoBehaviour
     {
         UnityCallJavaMgr.Instance.onActionAgree -= Agree;
         UnityCallJavaMgr.Instance.onActionNoAgree -= NoAgree;
-        UnityCallJavaMgr.Instance.onActionCloseAntiAddiction -= isAgreeAddiction;
+        UnityCallJavaMgr.Instance.onActionCloseAntiAddiction -= CloseAntiAddiction;
     }
 
     // Start is called before the first frame update
@@ -159,21 +159,21 @@ public class SceneLoad : MonoBehaviour
     /// Called when the anti-addiction notice closes. This starts the fake progress bar that leads
     /// to the scene switch.
     /// </summary>
-    public void isAgreeAddiction()
+    public void CloseAntiAddiction()
     {
         loading.SetActive(true);
         isload = true;
         isCloseAntiAddiction = true;
     }
 
-    public void InvokeI()
+    public void Logout()
     {
         Debug.Log("返回主界面");
         ySDKListener.logout();
     }
 
     //主场景切换
-    public void LoadSacene()
+    public void LoadScene()
     {
         scrollbar.size = 1;
         asyncload.allowSceneActivation = true;
