@@ -62,7 +62,7 @@ public class Panel_chuansongzhen : PanelBase
         CurEfficiencytxt.text = string.Format("{0}", portalBuilding.getEM());
         // The level cap of 150 is hard-coded here, in the level label and in the max-level check.
         Slider_jindu.maxValue = 150;
-        Slider_jindu.value = portalBuilding.getlV();
+        Slider_jindu.value = portalBuilding.getLv();
 
         int lv = portalBuilding.getLv_Task();
         Txt_dengji.text = string.Format("等级 {0}/150", lv);

@@ -26,7 +26,7 @@ public class portalBuilding : MonoBehaviour
     public bool isInit;
 
 
-    public int getlV()
+    public int getLv()
     {
         return lv + 1;
     }
@@ -39,7 +39,7 @@ public class portalBuilding : MonoBehaviour
     /// <summary>
     /// Maximum portal level shown in the interface.
     /// </summary>
-    public string gatMaxLv()
+    public string getMaxLv()
     {
         return 150.ToString();
     }
@@ -91,7 +91,7 @@ public class portalBuilding : MonoBehaviour
     /// <summary>
     /// Free upgrade: the same as upgrade() but no gold is charged.
     /// </summary>
-    public void upgrade(bool isfreeUnlozd)
+    public void upgrade(bool isFree)
     {
 
         lv++;
