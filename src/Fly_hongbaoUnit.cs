@@ -46,7 +46,7 @@ public class Fly_hongbaoUnit : MonoBehaviour
         //红包按钮的监听赋值
         if (!isLoad)
         {
-            button.onClick.AddListener(Btn_ONcil);
+            button.onClick.AddListener(Btn_OnClick);
             thisRecttrans = transform.GetComponent<RectTransform>();
             isLoad = true;
         }
@@ -57,12 +57,12 @@ public class Fly_hongbaoUnit : MonoBehaviour
     {
         //按钮的回调    开始轨迹移动
         update_moveDir();
-        // init must run before the button is clicked, or action is null and Btn_ONcil throws.
+        // init must run before the button is clicked, or action is null and Btn_OnClick throws.
         this.action = action;
     }
 
     //按钮监听的内容
-    public void Btn_ONcil()
+    public void Btn_OnClick()
     {
         action.Invoke(this);
     }
