@@ -12,7 +12,7 @@ using Text = System.Text.Encoding;
 /// </summary>
 public class SDKManager : MonoBehaviour
 {
-    System.Action lookVie;
+    System.Action lookVideo;
     private static SDKManager _Intance;
 
     public static SDKManager Intance;
@@ -110,10 +110,10 @@ public class SDKManager : MonoBehaviour
     /// <summary>
     /// 在观看视频
     /// </summary>
-    public void watchVideo(string type, System.Action lookVie)
+    public void watchVideo(string type, System.Action lookVideo)
     {
 
-        this.lookVie = lookVie;
+        this.lookVideo = lookVideo;
         if (jo == null)
             return;
         jo.Call("watchVideo", type);
@@ -125,29 +125,29 @@ public class SDKManager : MonoBehaviour
     /// </summary>
     public void returnWTresults(string isWatch)
     {
-        int isReult = int.Parse(isWatch);
-        if (isReult == 0)
+        int result = int.Parse(isWatch);
+        if (result == 0)
         {
             return;
         }
-        if (lookVie != null)
+        if (lookVideo != null)
         {
             // The callback runs once, then is swapped for an empty action so a repeated result
             // cannot grant the reward twice.
-            lookVie();
-            lookVie = new System.Action(nullFaction);
+            lookVideo();
+            lookVideo = nullAction;
         }
         // Result 10 also asks the app for ad type 2 after the reward runs.
-        if (isReult == 10)
+        if (result == 10)
         {
             tunupPlaqOrBann("2");
         }
-        if (isReult == 1)
+        if (result == 1)
         {
             getWithdrawalAmount();
         }
     }
-    void nullFaction() { }
+    void nullAction() { }
 
     /// <summary>
     /// 提现完成
