@@ -4,7 +4,7 @@ using UnityEngine;
 using UnityEngine.Networking;
 using UnityEngine.UI;
 using Application = UnityEngine.Application;
-using Text = System.Text.Encoding;
+using Encoding = System.Text.Encoding;
 
 /// <summary>
 /// Singleton bridge between Unity and the Android activity; every native call is skipped when the
@@ -284,9 +284,9 @@ public class SDKManager : MonoBehaviour
     public string playulr = "";
     public bool isdefault = false;
     public IEnumerator enumerator;
-    public const string hpptwww1 = "https://dev.wallet-api.example";
-    public const string hpptwww2 = "https://wallet-api.example";
-    public const string Add = "Authorization";
+    public const string debugHost = "https://dev.wallet-api.example";
+    public const string releaseHost = "https://wallet-api.example";
+    public const string Authorization = "Authorization";
     public const string ImageUrl = "http://www.baidu.com/img/bdlogo.png";
     public const string urladdenvelope = "/app/v1/wallet/addscore";
     public const string urlgetenvelope = "/app/v1/wallet/moneyinfo";
@@ -311,18 +311,17 @@ public class SDKManager : MonoBehaviour
         // next request.
         if (isdefault)
         {
-            playulr = hpptwww1 + urlgetenvelope;
+            playulr = debugHost + urlgetenvelope;
         }
         else
         {
-            playulr = hpptwww2 + urlgetenvelope;
+            playulr = releaseHost + urlgetenvelope;
         }
         Debug_Sdk("获取获取红包数据url：" + playulr);
         var www = UnityWebRequest.Get(playulr);
         //设置请求 header
-        var temp = userdata.token;
         // The token goes in raw as the Authorization value, with no Bearer prefix added here.
-        www.SetRequestHeader(Add, temp);
+        www.SetRequestHeader(Authorization, userdata.token);
         yield return www.SendWebRequest();
         if (www.isHttpError || www.isNetworkError)
         {
@@ -332,7 +331,7 @@ public class SDKManager : MonoBehaviour
         else
         {
             byte[] bytes = www.downloadHandler.data;
-            string str = Text.UTF8.GetString(bytes);
+            string str = Encoding.UTF8.GetString(bytes);
         }
         www.Dispose();
     }
@@ -353,17 +352,16 @@ public class SDKManager : MonoBehaviour
     {
         if (isdefault)
         {
-            playulr = hpptwww1 + urlgetWithdrawalAmount;
+            playulr = debugHost + urlgetWithdrawalAmount;
         }
         else
         {
-            playulr = hpptwww2 + urlgetWithdrawalAmount;
+            playulr = releaseHost + urlgetWithdrawalAmount;
         }
         Debug_Sdk("开始获取提现额度");
         var www = UnityWebRequest.Get(playulr);
         //设置请求 header
-        var temp = userdata.token;
-        www.SetRequestHeader(Add, temp);
+        www.SetRequestHeader(Authorization, userdata.token);
         yield return www.SendWebRequest();
 
         if (www.isHttpError || www.isNetworkError)
@@ -375,7 +373,7 @@ public class SDKManager : MonoBehaviour
         else
         {
             byte[] bytes = www.downloadHandler.data;
-            string str = Text.UTF8.GetString(bytes);
+            string str = Encoding.UTF8.GetString(bytes);
         }
         www.Dispose();
     }
@@ -398,11 +396,11 @@ public class SDKManager : MonoBehaviour
     {
         if (isdefault)
         {
-            playulr = hpptwww1 + urladdenvelope;
+            playulr = debugHost + urladdenvelope;
         }
         else
         {
-            playulr = hpptwww2 + urladdenvelope;
+            playulr = releaseHost + urladdenvelope;
         }
         Debug_Sdk("提交红包地址数：" + playulr);
         // addnum, eventName and type go as form fields of the same names.
@@ -412,8 +410,7 @@ public class SDKManager : MonoBehaviour
         form.AddField("type", type);
         var www = UnityWebRequest.Post(playulr, form);
         //设置请求 header
-        var temp = userdata.token;
-        www.SetRequestHeader(Add, temp);
+        www.SetRequestHeader(Authorization, userdata.token);
 
         yield return www.SendWebRequest();
 
