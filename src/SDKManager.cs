@@ -62,7 +62,7 @@ public class SDKManager : MonoBehaviour
         Debug.Log("手机开始游戏playGame");
         if (jo == null)
             return;
-        jo.Call("setYSDKListener", new object[1] { ySDKListener });
+        jo.Call("setYSDKListener", ySDKListener);
     }
     /// <summary>
     /// 游戏开始
