@@ -258,7 +258,7 @@ public class collect : StateMachine
             visitors.PopTip(visitors.orchard.data.id+1);
         }
         GameManager.Instance.pnael_Main.flyHbNode.GeneFlyHb();
-        visitors.pickingCompX();
+        visitors.pickingComp();
         visitors.PopGold(fruitTreesData.GetShowStr(visitors.orchard.getSellingPrice()));
         // Returns to GotoOrchard, which now targets the next orchard id or sends the visitor to
         // the exit when none are growing.

@@ -151,7 +151,7 @@ public class visitors : MonoBehaviour
 
     }
 
-    public void pickingCompX()
+    public void pickingComp()
     {
         GameManager.Instance.AddGold(orchard.getSellingPrice(), transform);
     }
