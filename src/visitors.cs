@@ -22,7 +22,7 @@ public class visitors : MonoBehaviour
 
     public int StateIndex;//游客状态下标
     public int PickFruitreesid;//采摘id
-    public tateMachine tateMachine;//状态机
+    public StateMachine tateMachine;//状态机
     public Transform visitorsTrans;//自身位置
     public Transform MainTreeen;//起始位置
     public Transform targetTrans;//目标位置
@@ -56,7 +56,7 @@ public class visitors : MonoBehaviour
             isLoad = true;
         }
         // Goes straight to GoToMainTreen; isComp = true below keeps it still until Show.
-        SetState(tateMachine.goToMainTreen);
+        SetState(StateMachine.goToMainTreen);
         qipao.SetActive(false);
         Img_jindu.transform.parent.gameObject.SetActive(false);
         if (MoveSpeed == 0)
@@ -89,14 +89,13 @@ public class visitors : MonoBehaviour
 
     public void FixedUpdate()
     {
-        Vector3 Pos = transform.position;
-        depthSet(Pos);
+        depthSet(transform.position);
 
         if (tateMachine == null || isComp)
         {
             return;
         }
-        Amtion();
+        PlayMoveAnim();
         tateMachine.Update(this);
     }
 
@@ -107,7 +106,7 @@ public class visitors : MonoBehaviour
 
     public Vector3 MoveL;
 
-    public void Amtion()
+    public void PlayMoveAnim()
     {
         // Restarting a looping animation every step would freeze it on the first frame, so it only
         // changes when the direction changes.
@@ -141,10 +140,10 @@ public class visitors : MonoBehaviour
         skeletonAnimation.Initialize(true);
     }
 
-    public void SetState(tateMachine tateMachine)
+    public void SetState(StateMachine stateMachine)
     {
-        this.tateMachine = tateMachine;
-        tateMachine.InitCurState(this);
+        this.tateMachine = stateMachine;
+        stateMachine.InitCurState(this);
     }
 
     public void UPdateState()
@@ -152,7 +151,7 @@ public class visitors : MonoBehaviour
 
     }
 
-    public void pickingCompX()
+    public void pickingComp()
     {
         GameManager.Instance.AddGold(orchard.getSellingPrice(), transform);
     }
@@ -172,10 +171,10 @@ public class visitors : MonoBehaviour
     {
         Goldnode.SetActive(true);
         Goldnum.text = Gold;
-        Invoke("HifeGold", 1f);
+        Invoke("HideGold", 1f);
     }
 
-    public void HifeGold()
+    public void HideGold()
     {
         Goldnode.SetActive(false);
     }

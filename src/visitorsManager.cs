@@ -12,8 +12,8 @@ public class visitorsManager : MonoBehaviour
     public Transform hiddenTrans;//隐藏父物体
     public Transform AccordingTrans;//访客真实父物体
     /// <summary>
-    /// Ids are queued because hiddenObj can run several times before the delayed HIde calls, and
-    /// each HIde must take the oldest.
+    /// Ids are queued because hiddenObj can run several times before the delayed Hide calls, and
+    /// each Hide must take the oldest.
     /// </summary>
     public List<int> kjhs;//临时数组防止同一帧中id传错
     public void Init()
@@ -43,12 +43,12 @@ public class visitorsManager : MonoBehaviour
         // Reuses a pooled hidden visitor when one exists, otherwise clones the template.
         if (hiddenTrans.childCount == 0)
         {
-            GameObject SnpcT;
-            SnpcT = GameObject.Instantiate(visitorsObj);
-            SnpcT.SetActive(true);
-            SnpcT.transform.parent = AccordingTrans;
-            SnpcT.transform.position = Apos.position;
-            visitors visitors = SnpcT.GetComponent<visitors>();
+            GameObject newNpc;
+            newNpc = GameObject.Instantiate(visitorsObj);
+            newNpc.SetActive(true);
+            newNpc.transform.parent = AccordingTrans;
+            newNpc.transform.position = Apos.position;
+            visitors visitors = newNpc.GetComponent<visitors>();
             // Ids are the current count, so a visitor is never removed from the dictionary when
             // hidden. Reusing one adds a second key for the same object.
             visitors.init(DictionVisitors.Count);
@@ -60,9 +60,9 @@ public class visitorsManager : MonoBehaviour
             childGame.SetActive(true);
             childGame.transform.parent = AccordingTrans;
             childGame.transform.position = Apos.position;
-            visitors childOjb = childGame.GetComponent<visitors>();
-            childOjb.init(DictionVisitors.Count);
-            DictionVisitors.Add(childOjb.id, childOjb);
+            visitors childVisitor = childGame.GetComponent<visitors>();
+            childVisitor.init(DictionVisitors.Count);
+            DictionVisitors.Add(childVisitor.id, childVisitor);
         }
 
         GameManager.Instance.Vischange(AccordingTrans.childCount);
@@ -82,10 +82,10 @@ public class visitorsManager : MonoBehaviour
         }
         DictionVisitors[visitorsid].PlayAnim("disappear");
         kjhs.Add(visitorsid);
-        Invoke("HIde", 0.5f);
+        Invoke("Hide", 0.5f);
     }
 
-    public void HIde()
+    public void Hide()
     {
         if (kjhs.Count > 0)
         {
