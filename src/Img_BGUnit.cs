@@ -105,7 +105,7 @@ public class Img_BGUnit : MonoBehaviour
         state1();
     }
 
-    public bool isActivsself()
+    public bool isWon()
     {
         // A slot whose undo image is showing has already been won and is left out of the draw.
         return Img_undo.activeSelf;

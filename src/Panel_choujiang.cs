@@ -168,7 +168,7 @@ public class Panel_choujiang : PanelBase
 
         foreach (var item in TextLists)
         {
-            if (!item.isActivsself())
+            if (!item.isWon())
             {
                 TextListss.Add(item);
             }
@@ -247,7 +247,7 @@ public class Panel_choujiang : PanelBase
 
         foreach (var item in TextLists)
         {
-            if (!item.isActivsself())
+            if (!item.isWon())
             {
                 TextListss.Add(item);
             }
@@ -270,7 +270,7 @@ public class Panel_choujiang : PanelBase
 
         foreach (var item in TextLists)
         {
-            if (!item.isActivsself())
+            if (!item.isWon())
             {
                 TextListss.Add(item);
             }

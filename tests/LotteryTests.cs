@@ -24,7 +24,7 @@ public class LotteryTests
         Host.Click(Panel + "Btn_choujiang");
         Engine.Run(4);
 
-        var won = panel.TextLists.FindAll(c => c.isActivsself());
+        var won = panel.TextLists.FindAll(c => c.isWon());
         Assert.Single(won);
         Assert.Equal(string.Format("{0}X1", 1 + 2 * won[0].ratioX), data.GoldnumStr); // 1.0a + 2.0a x ratio
         Assert.Equal(9, PlayerPrefs.GetInt(Panel_choujiang.Panel_choujiang_num_Key));
@@ -33,7 +33,7 @@ public class LotteryTests
 
         Host.Click(Panel + "Btn_shuaxin");
         Assert.Equal(995, data.NumberDiamonds);
-        Assert.DoesNotContain(panel.TextLists, c => c.isActivsself());
+        Assert.DoesNotContain(panel.TextLists, c => c.isWon());
         Assert.True(panel.Btn_Shuaxingray.gameObject.activeSelf);
         Assert.Empty(Engine.Errors);
     }
@@ -51,7 +51,7 @@ public class LotteryTests
 
         Assert.Equal("7X1", GameManager.Instance.dataManager.GoldnumStr); // only cell 0 (2.0a x 3) could win
         Assert.Equal(995, GameManager.Instance.dataManager.NumberDiamonds);
-        Assert.DoesNotContain(panel.TextLists, c => c.isActivsself());
+        Assert.DoesNotContain(panel.TextLists, c => c.isWon());
         Assert.True(panel.Btn_Choujianggray.gameObject.activeSelf);
         Assert.False(panel.Btn_choujiang.gameObject.activeSelf);
 
