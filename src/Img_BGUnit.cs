@@ -93,9 +93,9 @@ public class Img_BGUnit : MonoBehaviour
     }
 
     //界面更新
-    public void UpdateUI(int indexl)
+    public void UpdateUI(int index)
     {
-        if (id == indexl)
+        if (id == index)
         {
             state3();
 
