@@ -100,7 +100,7 @@ public class Panel_choujiang : PanelBase
     }
 
     //更新ui
-    public void UpdateUI()
+    public void UpdateDrawCountText()
     {
         LuckyDrawCumrtxt.text = string.Format("今日剩余次数：{0}", LuckyDrawCum);
     }
@@ -162,7 +162,7 @@ public class Panel_choujiang : PanelBase
         LuckyDrawCum--;
         PlayerPrefs.SetInt(Panel_choujiang_num_Key, LuckyDrawCum);
 
-        UpdateUI();
+        UpdateDrawCountText();
 
         TextListss.Clear();
 
