@@ -29,8 +29,8 @@ public class Panel_chuansongzhen : PanelBase
         if (!isLoad)
         {
             Slider_jindu.maxValue = 150;
-            button.onClick.AddListener(btn_Anstr);
-            InitBtn_LongPressi(btn_Anstr,button);
+            button.onClick.AddListener(btn_Upgrade);
+            InitBtn_LongPressi(btn_Upgrade,button);
             buttonClose.onClick.AddListener(btn_Closes);
             GameManager.Instance.OnActionGoldChange += UPdateUI_event;
             isLoad = true;
@@ -46,7 +46,7 @@ public class Panel_chuansongzhen : PanelBase
         }
         UPdateUI();
     }
-    public void btn_Anstr() {
+    public void btn_Upgrade() {
 
         GameManager.Instance.buildingManager.portalBuildingLvUp(false);
         UPdateUI();
