@@ -47,7 +47,7 @@ public class Panel_setTip : PanelBase
     {
         if (!isLoad)
         {
-            Colose.onClick.AddListener(Colose_Btn);
+            Colose.onClick.AddListener(Close_Btn);
             Tog_music_btn.onClick.AddListener(Btn_onlickMusic);
             Tog_sound_btn.onClick.AddListener(Btn_onlickSound);
             icon_zhengdong_btn.onClick.AddListener(Btn_onlickzhengdong);
@@ -95,11 +95,11 @@ public class Panel_setTip : PanelBase
     /// </summary>
     public void UPdateBtn()
     {
-        bool isDSound = AudioManager.Instance.isOpenSound;
+        bool isOpenSound = AudioManager.Instance.isOpenSound;
         bool isOpenMusic = AudioManager.Instance.isOpenMusic;
         bool isOpenShake = AudioManager.Instance.isOpenShake;
 
-        if (isDSound)
+        if (isOpenSound)
         {
             Tog_sound.SetActive(true);
             Tog_soundClose.SetActive(false);
@@ -144,7 +144,7 @@ public class Panel_setTip : PanelBase
         Application.OpenURL($"https://agreements.example/#/Slas?authorization=fairyorchard");
       
     }
-    public void Colose_Btn()
+    public void Close_Btn()
     {
         Hide();
     }
