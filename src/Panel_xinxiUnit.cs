@@ -19,16 +19,16 @@ public class Panel_xinxiUnit : MonoBehaviour
         {
             return;
         }
-        UpadteUI();
+        UpdateUI();
     }
     public void Init(Orchard data)
     {
         this.data = data;
         Img_icon.sprite = Resources.Load(data.data.fImagePath, typeof(Sprite)) as Sprite;
         Txt_name.text = data.data.fruitTreesName;
-        UpadteUI();
+        UpdateUI();
     }
-    public void UpadteUI()
+    public void UpdateUI()
     {
         Txt_shouru.text = string.Format("收入：{0}/分钟", fruitTreesData.GetShowStr(data.getIncome()));
         Txt_fangke.text = string.Format("访客：{0}位/分钟", data.getVisitorsNum());
