@@ -18,11 +18,11 @@ public class Panel_yuanqu : PanelBase
         {
             orchards = GameManager.Instance.buildingManager.DicTionOrchard;
             Inits();
-            button.onClick.AddListener(btn_Colose);
+            button.onClick.AddListener(btn_Close);
             isLoad = true;
         }
     }
-    public void btn_Colose()
+    public void btn_Close()
     {
         Hide();
     }
@@ -47,13 +47,13 @@ public class Panel_yuanqu : PanelBase
 
         for (int i = panel_YuanquUnits.Count; i < orchards.Count; i++)
         {
-            GameObject Clloneobj = Object.Instantiate(Insobj);
-            Clloneobj.transform.parent = InsObjParent;
-            Clloneobj.transform.localScale = Vector3.one;
+            GameObject cloneObj = Object.Instantiate(Insobj);
+            cloneObj.transform.parent = InsObjParent;
+            cloneObj.transform.localScale = Vector3.one;
 
-            Panel_yuanquUnit panel_GoldLuckyMoneyItem = Clloneobj.GetComponent<Panel_yuanquUnit>();
+            Panel_yuanquUnit panel_YuanquUnit = cloneObj.GetComponent<Panel_yuanquUnit>();
 
-            panel_YuanquUnits.Add(panel_GoldLuckyMoneyItem);
+            panel_YuanquUnits.Add(panel_YuanquUnit);
 
 
         }
