@@ -46,7 +46,7 @@ public class Panel_yuanqu2 : Panel_yuanquUnit
             Btn_buzu.gameObject.SetActive(false);
             Btn_zhiqian.gameObject.SetActive(false);
             UnlockBtn.onClick.AddListener(btn_OnLick);
-            btn_Colose.onClick.AddListener(btn_Coloses);
+            btn_Colose.onClick.AddListener(btn_Closes);
             ToTravelMainTreen.onClick.AddListener(Btn_ToTravelMainTreen);
             ToTravelunlockTreen.onClick.AddListener(Btn_ToTravelunlockTreen);
             isload = true;
@@ -55,7 +55,7 @@ public class Panel_yuanqu2 : Panel_yuanquUnit
         UPdateUI();
 
     }
-    public void btn_Coloses()
+    public void btn_Closes()
     {
         Hide();
     }
@@ -189,10 +189,10 @@ public class Panel_yuanqu2 : Panel_yuanquUnit
     {
 
         Hide();
-        Invoke("OverrierPanel", 1f);
+        Invoke("OpenRequiredPark", 1f);
     }
 
-    public void OverrierPanel()
+    public void OpenRequiredPark()
     {
         UIManager.Instance.OpenPanel("Panel_yuanqu2", this.parkData.unlockConditions1_id);
     }
