@@ -101,14 +101,14 @@ public class Panel_guoyuan : PanelBase
             DicMainTreenData = GameManager.Instance.dataManager.DicMainTreenData;
             GeneDot();
             UPdateBtn();
-            button.onClick.AddListener(Button_Colose);
+            button.onClick.AddListener(Button_Close);
             LeftBtn.onClick.AddListener(Button_LeftBtn);
             rightBtn.onClick.AddListener(Button_rightBtn);
             isLoad = true;
         }
     }
 
-    public void Button_Colose()
+    public void Button_Close()
     {
         Hide();
     }
