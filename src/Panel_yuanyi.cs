@@ -17,7 +17,7 @@ public class Panel_yuanyi : PanelBase
 
     public void OnEnable()
     {
-        UPdaetUI();
+        UPdateUI();
     }
 
     public override void Init()
@@ -33,7 +33,7 @@ public class Panel_yuanyi : PanelBase
             isLoad = true;
             // This refresh is needed because OnEnable ran before isLoad was set, so its own
             // refresh did nothing.
-            UPdaetUI();
+            UPdateUI();
         }
     }
 
@@ -45,10 +45,10 @@ public class Panel_yuanyi : PanelBase
         // Unit i is bound to decorationDic key i, which assumes the keys run 0..n-1.
         for (int i = panel_YuanyiUnits.Count; i < zhuangshiManager.decorationDic.Count; i++)
         {
-            GameObject Load = Instantiate(GeneObj);
-            Load.transform.parent = NodeParent;
-            Panel_yuanyiUnit Panel_YuanyiUnit = Load.GetComponent<Panel_yuanyiUnit>();
-            panel_YuanyiUnits.Add(Panel_YuanyiUnit);
+            GameObject unitObj = Instantiate(GeneObj);
+            unitObj.transform.parent = NodeParent;
+            Panel_yuanyiUnit panel_YuanyiUnit = unitObj.GetComponent<Panel_yuanyiUnit>();
+            panel_YuanyiUnits.Add(panel_YuanyiUnit);
         }
         for (int i = 0; i < panel_YuanyiUnits.Count; i++)
         {
@@ -63,7 +63,7 @@ public class Panel_yuanyi : PanelBase
     }
 
     //根据已经解锁的园区数量。控制多少装饰物展示
-    public void UPdaetUI()
+    public void UPdateUI()
     {
         if (isLoad)
         {
