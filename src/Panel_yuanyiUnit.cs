@@ -101,7 +101,7 @@ public class Panel_yuanyiUnit : MonoBehaviour
         //满级状态最优先决定
         if (dataL.lv == 5)
         {
-            satet3();
+            state3();
 
         }
         else if (GameManager.Instance.dataManager.diamondWhetherOrNotEn(tableDecor.CurDiamond))
@@ -150,7 +150,7 @@ public class Panel_yuanyiUnit : MonoBehaviour
 
 
     //满级将满级状态设置为显示、取消其他满级下不需要状态。
-    public void satet3()
+    public void state3()
     {
         Btn_Unlock.gameObject.SetActive(false);
         Btn_zaizhong.gameObject.SetActive(false);
