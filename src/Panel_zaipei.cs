@@ -23,16 +23,16 @@ public class Panel_zaipei : PanelBase
     public int FurID;
 
     /// <summary>
-    /// asrgs[0] is the park id. It is parsed from a string, so both int and string arguments are
+    /// args[0] is the park id. It is parsed from a string, so both int and string arguments are
     /// accepted. With no arguments the panel keeps its previous park.
     /// </summary>
-    public override void Init(params object[] asrgs)
+    public override void Init(params object[] args)
     {
-        if (asrgs.Length == 0)
+        if (args.Length == 0)
         {
             return;
         }
-        FurID = int.Parse(asrgs[0].ToString());
+        FurID = int.Parse(args[0].ToString());
         orchard = GameManager.Instance.buildingManager.DicTionOrchard[FurID];
         if (!isLoad)
         {
