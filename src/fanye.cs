@@ -31,10 +31,10 @@ public class fanye : MonoBehaviour
             int addNum = num - DotLists.Count;
             for (int i = 0; i < addNum; i++)
             {
-                GameObject Lode = Instantiate(UnlockObj);
-                Lode.transform.parent = this.transform;
-                Lode.transform.localScale = Vector3.one;
-                DotLists.Add(Lode.transform);
+                GameObject dot = Instantiate(UnlockObj);
+                dot.transform.parent = this.transform;
+                dot.transform.localScale = Vector3.one;
+                DotLists.Add(dot.transform);
             }
         }
 
