@@ -61,7 +61,7 @@ public class Img_gaijinBg : Img_xinzhongBg
         {
             Caizailv = PlayerPrefs.GetInt(CaiZaiLv_Key);
         }
-        float czspeWvF = orchard.getCzTimeWvF();
+        float collectSpeed = orchard.getCzTimeWvF();
         string czsPrice = orchard.getGraUPcollectLvGold();
         if (GameManager.Instance.dataManager.getWhetherNEnough(czsPrice))
         {
@@ -93,7 +93,7 @@ public class Img_gaijinBg : Img_xinzhongBg
         // The raw price string is needed for the coin check. Only after that is it turned into
         // display text.
         czsPrice = fruitTreesData.GetShowStr(czsPrice);
-        num1.text = string.Format("{0}位/分钟", czspeWvF);
+        num1.text = string.Format("{0}位/分钟", collectSpeed);
         num2.text = czsPrice;
         num1_1.text = czsPrice;
     }
