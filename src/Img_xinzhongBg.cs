@@ -47,7 +47,7 @@ public class Img_xinzhongBg : MonoBehaviour
         if (!isLoad)
         {
             button.onClick.AddListener(btn_planting);
-            GameManager.Instance.OnActionGoldChange += UDPateUI;
+            GameManager.Instance.OnActionGoldChange += UpdateOnGoldChange;
             isLoad = true;
         }
         else
@@ -60,7 +60,7 @@ public class Img_xinzhongBg : MonoBehaviour
         }
     }
 
-    public void UDPateUI()
+    public void UpdateOnGoldChange()
     {
         if (orchard == null)
         {
