@@ -33,34 +33,34 @@ public class Panel_lixianshouyi : PanelBase
     public void initUI() {
         Txt_huanying3.text = string.Format("{0}",OfflineTIme);
 
-        string NUMSH = GameManager.Instance.buildingManager.getTotalRevenue();
+        string totalRevenue = GameManager.Instance.buildingManager.getTotalRevenue();
         // Splits the revenue string into a mantissa (0) and a unit index (1).
-        int Unitnum = (int)fruitTreesData.GetNumOrUnitNum(NUMSH,1);
-        float num =  fruitTreesData.GetNumOrUnitNum(NUMSH,0);
+        int Unitnum = (int)fruitTreesData.GetNumOrUnitNum(totalRevenue,1);
+        float num =  fruitTreesData.GetNumOrUnitNum(totalRevenue,0);
 
 
 
-        float NUMA =OfflineTIme;
-        NUMA *=num                                                                                                                        ;
+        float amount =OfflineTIme;
+        amount *=num;
         
         // Normalises into the range 1..1000 by stepping the unit per factor of 1000. For example,
         // 120 × 50 = 6000 becomes 6 with the unit index one higher.
-        while (NUMA >= 1000f)
+        while (amount >= 1000f)
         {
-            NUMA /= 1000f;
+            amount /= 1000f;
             Unitnum++;
         }
-        AddGoldNum = string.Format(CultureInfo.InvariantCulture, "{0}X{1}",NUMA,Unitnum);
+        AddGoldNum = string.Format(CultureInfo.InvariantCulture, "{0}X{1}",amount,Unitnum);
         // Doubles the normalised value for the double reward, then renormalises. For example, 600
         // becomes 1200, then 1.2 with one more unit step.
-        NUMA *=2;
+        amount *=2;
        
-        while (NUMA >= 1000f)
+        while (amount >= 1000f)
         {
-            NUMA /= 1000f;
+            amount /= 1000f;
             Unitnum++;
         }
-        AddGoldNum2 = string.Format(CultureInfo.InvariantCulture, "{0}X{1}", NUMA, Unitnum);
+        AddGoldNum2 = string.Format(CultureInfo.InvariantCulture, "{0}X{1}", amount, Unitnum);
 
 
         Txt_money.text = fruitTreesData.GetShowStr(AddGoldNum);
