@@ -65,9 +65,9 @@ public class Panel_liwu : PanelBase
             rewardnumtxt = liwu2.transform.Find("Img_coin/Txt_jinbi").GetComponent<Text>();
             // The base is 9..19, scaled by getUP(1) percent, then turned into a gold string by
             // AllFreenPriceH.
-            float NH = Random.Range(9, 20);
-            NH += NH * (GameManager.Instance.buildingManager.getUP(1) / 100f);
-            rewardnum2 = GameManager.Instance.buildingManager.AllFreenPriceH((int)NH);                                      
+            float minutes = Random.Range(9, 20);
+            minutes += minutes * (GameManager.Instance.buildingManager.getUP(1) / 100f);
+            rewardnum2 = GameManager.Instance.buildingManager.AllFreenPriceH((int)minutes);
             rewardnumtxt.text = fruitTreesData.GetShowStr(rewardnum2);
             liwu1X.SetActive(true);
             liwu2X.SetActive(false);
