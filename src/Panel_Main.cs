@@ -101,7 +101,7 @@ public class Panel_Main : PanelBase
         GameManager.Instance.buildingManager.onActionPriyuLvUP += UPdateIncome;
         GameManager.Instance.buildingManager.onActionportalLeaveLvUP += UPdateIncome;
         GameManager.Instance.buildingManager.onActionOrUnlocd += UPdateIncome;
-        GameManager.Instance.OnActionUpdateVis += UpdateuI_peoplenum;
+        GameManager.Instance.OnActionUpdateVis += UpdateUI_peoplenum;
         GameManager.Instance.dataManager.OnActionChangeNumberDiamonds += UpdateTxt_zuanshi;
         GameManager.Instance.dataManager.OnActionChangeredEnvelopeNum += UPdateTxt_redEnvelope;
         GameManager.Instance.dataManager.OnActionMianTreenUP += UPdateIncome;
@@ -152,7 +152,7 @@ public class Panel_Main : PanelBase
         GameManager.Instance.buildingManager.onActionportalLeaveLvUP -= UPdateIncome;
         GameManager.Instance.buildingManager.onActionOrUnlocd -= UPdateIncome;
         GameManager.Instance.dataManager.OnActionGuideComp -= UpdateGuideTask;
-        GameManager.Instance.OnActionUpdateVis -= UpdateuI_peoplenum;
+        GameManager.Instance.OnActionUpdateVis -= UpdateUI_peoplenum;
         GameManager.Instance.dataManager.OnActionChangeNumberDiamonds -= UpdateTxt_zuanshi;
         GameManager.Instance.dataManager.OnActionChangeredEnvelopeNum -= UPdateTxt_redEnvelope;
         GameManager.Instance.dataManager.OnActionMianTreenUP -= UPdateIncome;
@@ -286,7 +286,7 @@ public class Panel_Main : PanelBase
     }
 
     //人数更新
-    public void UpdateuI_peoplenum(int num)
+    public void UpdateUI_peoplenum(int num)
     {
         xinxi_Txt.text = num.ToString();
     }
@@ -441,7 +441,6 @@ public class Panel_Main : PanelBase
     //播放动画
     public void PlaySkeletonAnimation(GameObject gameObject,string animname)
     {
-        SkeletonAnimation skeletonAnimation = gameObject.GetComponent<SkeletonAnimation>();
         // Only the SkeletonGraphic is used; the button must carry one or this throws.
         skeletonGraphic = gameObject.GetComponent<SkeletonGraphic>();
         skeletonGraphic.AnimationState.SetAnimation(0, animname, false);
