@@ -39,14 +39,14 @@ public class Panel_money : PanelBase
         {
             MoneyIndex = 0;
         }
-        RectTransform Money = MoneyList[MoneyIndex];
+        RectTransform icon = MoneyList[MoneyIndex];
         MoneyIndex++;
-        Money.gameObject.SetActive(true);
-        SetUIPosition(posTemp,Money);
+        icon.gameObject.SetActive(true);
+        SetUIPosition(posTemp,icon);
         // Each icon stays active only for its one-second flight, and completion hides it again for
         // reuse.
-        Money.DOMove(icon_Money.transform.position,1).onComplete = ()=>{
-            Money.gameObject.SetActive(false);
+        icon.DOMove(icon_Money.transform.position,1).onComplete = ()=>{
+            icon.gameObject.SetActive(false);
         };
     }
 
@@ -56,12 +56,12 @@ public class Panel_money : PanelBase
         {
             HongBaoIndex = 0;
         }
-        RectTransform Money = HongBaoList[HongBaoIndex];
+        RectTransform icon = HongBaoList[HongBaoIndex];
         HongBaoIndex++;
-        Money.gameObject.SetActive(true);
-        SetUIPosition(posTemp,Money);
-        Money.DOMove(icon_Hongbao.transform.position,1).onComplete = ()=>{
-            Money.gameObject.SetActive(false);
+        icon.gameObject.SetActive(true);
+        SetUIPosition(posTemp,icon);
+        icon.DOMove(icon_Hongbao.transform.position,1).onComplete = ()=>{
+            icon.gameObject.SetActive(false);
         };
     }
     public void PlayUiHongDiamond(Vector3 posTemp)
@@ -70,12 +70,12 @@ public class Panel_money : PanelBase
         {
             diamondIndex = 0;
         }
-        RectTransform Money = diamondList[diamondIndex];
+        RectTransform icon = diamondList[diamondIndex];
         diamondIndex++;
-        Money.gameObject.SetActive(true);
-        SetUIPosition(posTemp,Money);
-        Money.DOMove(icon_diamond.transform.position,1).onComplete = ()=>{
-            Money.gameObject.SetActive(false);
+        icon.gameObject.SetActive(true);
+        SetUIPosition(posTemp,icon);
+        icon.DOMove(icon_diamond.transform.position,1).onComplete = ()=>{
+            icon.gameObject.SetActive(false);
         };
     }
     /// <summary>
