@@ -251,12 +251,12 @@ public class Panel_zhufu : PanelBase
       {
          //显示时间并且检测
          //计算是否到时间
-         TimeSpan sTimeSpan = new TimeSpan(blessingOpentimeTL.Ticks);
-         TimeSpan nsTimeSPan = new TimeSpan(DateTime.Now.Ticks);
+         TimeSpan endTimeSpan = new TimeSpan(blessingOpentimeTL.Ticks);
+         TimeSpan nowTimeSpan = new TimeSpan(DateTime.Now.Ticks);
 
          // Duration() makes the gap positive; the expired case is handled in the branch below and
          // never shown.
-         blessingtimeTimeSpan = sTimeSpan.Subtract(nsTimeSPan).Duration();
+         blessingtimeTimeSpan = endTimeSpan.Subtract(nowTimeSpan).Duration();
          // On expiry every stack is dropped at once and the saved time is reset to now, so a
          // reload does not bring the boost back.
          if (DateTime.Now > blessingOpentimeTL)
