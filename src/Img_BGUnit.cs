@@ -93,9 +93,9 @@ public class Img_BGUnit : MonoBehaviour
     }
 
     //界面更新
-    public void UpdateUI(int indexl)
+    public void UpdateUI(int index)
     {
-        if (id == indexl)
+        if (id == index)
         {
             state3();
 
@@ -105,7 +105,7 @@ public class Img_BGUnit : MonoBehaviour
         state1();
     }
 
-    public bool isActivsself()
+    public bool isWon()
     {
         // A slot whose undo image is showing has already been won and is left out of the draw.
         return Img_undo.activeSelf;

@@ -100,7 +100,7 @@ public class Panel_choujiang : PanelBase
     }
 
     //更新ui
-    public void UpdateUI()
+    public void UpdateDrawCountText()
     {
         LuckyDrawCumrtxt.text = string.Format("今日剩余次数：{0}", LuckyDrawCum);
     }
@@ -162,13 +162,13 @@ public class Panel_choujiang : PanelBase
         LuckyDrawCum--;
         PlayerPrefs.SetInt(Panel_choujiang_num_Key, LuckyDrawCum);
 
-        UpdateUI();
+        UpdateDrawCountText();
 
         TextListss.Clear();
 
         foreach (var item in TextLists)
         {
-            if (!item.isActivsself())
+            if (!item.isWon())
             {
                 TextListss.Add(item);
             }
@@ -247,7 +247,7 @@ public class Panel_choujiang : PanelBase
 
         foreach (var item in TextLists)
         {
-            if (!item.isActivsself())
+            if (!item.isWon())
             {
                 TextListss.Add(item);
             }
@@ -270,7 +270,7 @@ public class Panel_choujiang : PanelBase
 
         foreach (var item in TextLists)
         {
-            if (!item.isActivsself())
+            if (!item.isWon())
             {
                 TextListss.Add(item);
             }
