@@ -25,13 +25,13 @@ public class Panel_fazhan : PanelBase
 
     public override void Init()
     {
-        GetDDta();
+        GetData();
 
         if (!isLoad)
         {
             Rew.onClick.AddListener(btn_rew);
             RewOF.onClick.AddListener(Btn_OFrew);
-            btnClose.onClick.AddListener(Colose);
+            btnClose.onClick.AddListener(Close);
             ToTravelTo.onClick.AddListener(BtnToTravelTo);
 
             UpdateUI();
@@ -49,7 +49,7 @@ public class Panel_fazhan : PanelBase
         {
             return;
         }
-        GetDDta();
+        GetData();
         UpdateUI();
     }
 
@@ -63,7 +63,7 @@ public class Panel_fazhan : PanelBase
             Guideid = 0;
         }
     }
-    public void GetDDta() {
+    public void GetData() {
         Read();
         // Key format is "{TaskType.Guide}-{Guideid}". An index with no entry in the dictionary
         // throws KeyNotFoundException.
@@ -88,7 +88,7 @@ public class Panel_fazhan : PanelBase
         }
         else if (taskData.data.QuestRewardsType == RewardType.diamond)
         {
-            Txt_money.text = taskData.data.QuestRewards.ToString(); ;
+            Txt_money.text = taskData.data.QuestRewards.ToString();
             diamondImage.SetActive(true);
             GoldImage.gameObject.SetActive(false);
         }
@@ -108,22 +108,22 @@ public class Panel_fazhan : PanelBase
         taskData.GetRewards(Rew.transform);
         Guideid = Mathf.Clamp(Guideid + 1, 0, GameManager.Instance.dataManager.DicGuideTaskData.Count - 1);
         PlayerPrefs.SetInt(GuideTaskId_Key, Guideid);
-        // The index is advanced and saved before reloading, so GetDDta reads the next task. The last
+        // The index is advanced and saved before reloading, so GetData reads the next task. The last
         // task keeps its index, and once claimed it shows only the go-to button.
-        GetDDta();
-        Colose();
+        GetData();
+        Close();
         GameManager.Instance.dataManager.DuideUPdate();
     }
     public void Btn_OFrew()
     {  
         // Doubles the reward on the shared task data itself. The task object is replaced right
-        // after, by GetDDta.
+        // after, by GetData.
         taskData.data.QuestRewards *= 2;
         taskData.GetRewards(Rew.transform);
         Guideid = Mathf.Clamp(Guideid + 1, 0, GameManager.Instance.dataManager.DicGuideTaskData.Count - 1);
         PlayerPrefs.SetInt(GuideTaskId_Key, Guideid);
-        GetDDta();
-        Colose();
+        GetData();
+        Close();
         GameManager.Instance.dataManager.DuideUPdate();
     }
     public void BtnToTravelTo() {
@@ -143,7 +143,7 @@ public class Panel_fazhan : PanelBase
         }
         Hide();
     }
-    public void Colose()
+    public void Close()
     {
         Hide();
     }
