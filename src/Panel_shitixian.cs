@@ -17,7 +17,7 @@ public class Panel_shitixian : meiriU
     public GameObject GenebojDasys;
     public Text EventCountdown;
     public Button CloseBtn;
-    private DateTime GameSatrTime;
+    private DateTime EventEndTime;
     public override void Init()
     {
         // Builds the day buttons and task rows once; later calls only refresh the existing task
@@ -58,7 +58,7 @@ public class Panel_shitixian : meiriU
         var str = PlayerPrefs.GetString(DataManager.EventCountdownMaxDays_key);
         // DateTime.Parse throws if the saved string is empty or not a date, so the key must be
         // written before this panel first loads.
-        GameSatrTime = DateTime.Parse(str);
+        EventEndTime = DateTime.Parse(str);
 
         // The first child of ParentTransDays is the template, and it also serves as day 0.
         GenebojDasys = ParentTransDays.GetChild(0).gameObject;
@@ -71,8 +71,8 @@ public class Panel_shitixian : meiriU
             gameObject.transform.parent = ParentTransDays;
             gameObject.transform.localScale = Vector3.one;
 
-            ShiDaysUnit meirirenwuUnit = gameObject.GetComponent<ShiDaysUnit>();
-            ShiDaysUnits.Add(meirirenwuUnit);
+            ShiDaysUnit dayUnit = gameObject.GetComponent<ShiDaysUnit>();
+            ShiDaysUnits.Add(dayUnit);
         }
 
         for (int j = 0; j < ShiDaysUnits.Count; j++)
@@ -104,8 +104,8 @@ public class Panel_shitixian : meiriU
             gameObject.transform.parent = Parent;
             gameObject.transform.localScale = Vector3.one;
 
-            Panel_shitixianUnit meirirenwuUnit = gameObject.GetComponent<Panel_shitixianUnit>();
-            panel_ShitixianUnits.Add(meirirenwuUnit);
+            Panel_shitixianUnit taskUnit = gameObject.GetComponent<Panel_shitixianUnit>();
+            panel_ShitixianUnits.Add(taskUnit);
         }
 
         // After the tenth day the rows keep the last day's tasks.
@@ -137,7 +137,7 @@ public class Panel_shitixian : meiriU
     public void FixedUpdate()
     {
         var nowTime = DateTime.Now;
-        TimeSpan course = GetTimeDifferenceF2(nowTime, GameSatrTime);
+        TimeSpan course = GetTimeDifferenceF2(nowTime, EventEndTime);
         EventCountdown.text = $"活动倒计时{course.Days}天{course.Hours}小时{course.Minutes}分";
     }
 
@@ -189,7 +189,7 @@ public class ShiDaysUnit : MonoBehaviour
         this.actionUPdateUI = actionUPdateUI;
         // Adds a listener on every call, so calling init twice makes a click fire the callback
         // twice.
-        button.onClick.AddListener(btnOnlick);
+        button.onClick.AddListener(btnOnClick);
         daytext.text = $"{dayNum + 1}";
     }
     public void UPdateUI(int chooseDayNum)
@@ -216,7 +216,7 @@ public class ShiDaysUnit : MonoBehaviour
         }
     }
 
-    public void btnOnlick()
+    public void btnOnClick()
     {
         actionUPdateUI?.Invoke(dayNum);
     }
