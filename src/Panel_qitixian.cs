@@ -68,14 +68,14 @@ public class Panel_qitixian : PanelBase
          // open is not reflected.
          GeneUI(GameTimenum);
 
-         btn_Close.onClick.AddListener(btn_Closess);
+         btn_Close.onClick.AddListener(btn_CloseBtn);
 
          isLoad= true;
       }
 
     }
    //界面上按钮
-   public void btn_Closess()
+   public void btn_CloseBtn()
    {
       Hide();
    }

@@ -29,7 +29,7 @@ public class Panel_qitixianUnit : MonoBehaviour
 
    //初始化_提现链接类型。描述提现文案，徐彻状态，页面是否为空
 
-   public virtual void Init(int Day,TaskDataIns taskDataIns, int CUrGameDay, bool isMingri )
+   public virtual void Init(int Day,TaskDataIns taskDataIns, int CurGameDay, bool isMingri )
    {
       //数值文案
       dayTxt.text = Day.ToString();
@@ -49,16 +49,16 @@ public class Panel_qitixianUnit : MonoBehaviour
       }
 
 
-      // Day is one-based and CUrGameDay zero-based, so Day - 1 < CUrGameDay marks days already
+      // Day is one-based and CurGameDay zero-based, so Day - 1 < CurGameDay marks days already
       // past.
-      if (Day - 1 < CUrGameDay)
+      if (Day - 1 < CurGameDay)
       {
          img_mingriqu.gameObject.SetActive(false);
          this.but_tixian.gameObject.SetActive(false);
 
          return;
       }
-      else if (Day == CUrGameDay)
+      else if (Day == CurGameDay)
       {
          img_mingriqu.gameObject.SetActive(true);
          this.but_tixian.gameObject.SetActive(false);

@@ -44,7 +44,7 @@ public class Panel_qitixianUnitA : Panel_qitixianUnit
 
    private int Day;
 
-   private int CUrGameDay;
+   private int CurGameDay;
    /// <summary>
    /// The first enable happens before Init has set taskDataIns, so only later enables refresh.
    /// </summary>
@@ -61,7 +61,7 @@ public class Panel_qitixianUnitA : Panel_qitixianUnit
       if (isLoad==false)
       {
          //自己领取
-         but_tixianRes.onClick.AddListener(Btn_oblick);
+         but_tixianRes.onClick.AddListener(Btn_receive);
          but_tixianIng.onClick.AddListener(btntixianIng);
          isLoad = true;
       }
@@ -76,14 +76,14 @@ public class Panel_qitixianUnitA : Panel_qitixianUnit
 
    //初始化_提现链接类型。描述提现文案，徐彻状态，页面是否为空
 
-   public override void Init(int Day, TaskDataIns taskDataIns, int CUrGameDay,bool isMingri)
+   public override void Init(int Day, TaskDataIns taskDataIns, int CurGameDay,bool isMingri)
    {
 
       this.taskDataIns = taskDataIns;
 
       this.Day = Day;
 
-      this.CUrGameDay = CUrGameDay;
+      this.CurGameDay = CurGameDay;
 
       //数值文案
       dayTxt.text = Day.ToString();
@@ -107,7 +107,7 @@ public class Panel_qitixianUnitA : Panel_qitixianUnit
       //button状态判断
 
 
-      if (Day - 1 < CUrGameDay)
+      if (Day - 1 < CurGameDay)
       {
          but_tixianRes.gameObject.SetActive(false);
 
@@ -119,7 +119,7 @@ public class Panel_qitixianUnitA : Panel_qitixianUnit
 
          return;
       }
-      else if (Day == CUrGameDay)
+      else if (Day == CurGameDay)
       {
          but_tixianRes.gameObject.SetActive(false);
          but_tixianhui.gameObject.SetActive(false);
@@ -128,7 +128,7 @@ public class Panel_qitixianUnitA : Panel_qitixianUnit
          but_HaveReceive.gameObject.SetActive(false);
          return;
       }
-      else if (Day - 1 == CUrGameDay)
+      else if (Day - 1 == CurGameDay)
       {
          // A completed task shows claim until isReceive is set, then claimed.
          if (taskDataIns.isComplete== false)
@@ -209,7 +209,7 @@ public class Panel_qitixianUnitA : Panel_qitixianUnit
       //button状态判断
 
 
-      if (Day - 1 < CUrGameDay)
+      if (Day - 1 < CurGameDay)
       {
          but_tixianRes.gameObject.SetActive(false);
 
@@ -221,7 +221,7 @@ public class Panel_qitixianUnitA : Panel_qitixianUnit
 
          return;
       }
-      else if (Day == CUrGameDay)
+      else if (Day == CurGameDay)
       {
          but_tixianRes.gameObject.SetActive(false);
          but_tixianhui.gameObject.SetActive(false);
@@ -230,7 +230,7 @@ public class Panel_qitixianUnitA : Panel_qitixianUnit
          but_HaveReceive.gameObject.SetActive(false);
          return;
       }
-      else if (Day - 1 == CUrGameDay)
+      else if (Day - 1 == CurGameDay)
       {
          if (taskDataIns.isComplete == false)
          {
@@ -289,7 +289,7 @@ public class Panel_qitixianUnitA : Panel_qitixianUnit
    }
 
    //领取提现奖励
-   public void Btn_oblick()
+   public void Btn_receive()
    {
       taskDataIns.GetRewards(but_tixianRes.transform);
 
