@@ -57,12 +57,12 @@ public class meiriU : PanelBase
    }
 
 
-   public virtual void  GeneUnit<T>(TaskType taskType, List<T> meiriUnitss, Dictionary<string, TaskDataIns> keyValuePairs) where T : meiriUnit
+   public virtual void  GeneUnit<T>(TaskType taskType, List<T> units, Dictionary<string, TaskDataIns> keyValuePairs) where T : meiriUnit
    {
 
       // Only enough clones are made to match the dictionary size; an empty dictionary leaves just
       // the template.
-      for (int i = meiriUnitss.Count; i < keyValuePairs.Count; i++)
+      for (int i = units.Count; i < keyValuePairs.Count; i++)
       {
          GameObject gameObject = Instantiate(GeneObj);
 
@@ -72,18 +72,18 @@ public class meiriU : PanelBase
 
          T m_meiriUnit = gameObject.GetComponent<T>();
 
-         meiriUnitss.Add(m_meiriUnit);
+         units.Add(m_meiriUnit);
       }
 
 
       //节点添加完成后赋值
-      for (int i = 0; i < meiriUnitss.Count; i++)
+      for (int i = 0; i < units.Count; i++)
       {
          Debug.Log(
             $"键值：{taskType}-{i}"
             );
          //需要刷新出来 显示对象+数值
-         meiriUnitss[i].Init(keyValuePairs[$"{taskType}-{i}"]);
+         units[i].Init(keyValuePairs[$"{taskType}-{i}"]);
       }
 
    }

@@ -75,7 +75,7 @@ public class meiriUnit : MonoBehaviour
       }
       else
       {
-         State2();
+         state2();
       }
 
       //是否是完成状态
@@ -84,11 +84,11 @@ public class meiriUnit : MonoBehaviour
       {
          if (dataIns.isReceive == false)
          {
-            Sate3();
+            state3();
          }
          else
          {
-            satate4();
+            state4();
          }
 
       }
@@ -111,8 +111,8 @@ public class meiriUnit : MonoBehaviour
       //资源显示
       GoldStr = GameManager.Instance.buildingManager.getTotalRevenue();
       //资源单位计算显示
-      int goldNumUint = (int)fruitTreesData.GetNumOrUnitNum(GoldStr, 1);
-      float resgNum = fruitTreesData.GetNumOrUnitNum(GoldStr, 0);
+      int goldNumUnit = (int)fruitTreesData.GetNumOrUnitNum(GoldStr, 1);
+      float revenueNum = fruitTreesData.GetNumOrUnitNum(GoldStr, 0);
       float goldNumValue;
       goldNumValue = dataIns.data.QuestRewards;
 
@@ -136,17 +136,17 @@ public class meiriUnit : MonoBehaviour
       }
       else
       {
-         goldNumValue *= resgNum;
+         goldNumValue *= revenueNum;
          // Fold the scaled value into units of 1000, e.g. 2500000 with unit 0 becomes 2.5 with
          // unit 2.
          while (goldNumValue >= 1000)
          {
             goldNumValue /= 1000;
-            goldNumUint++;
+            goldNumUnit++;
          }
 
          // Rebuilt as "numberXunit" so GetShowStr can format it.
-         GoldStr = string.Format(CultureInfo.InvariantCulture, "{0}X{1}", goldNumValue, goldNumUint);
+         GoldStr = string.Format(CultureInfo.InvariantCulture, "{0}X{1}", goldNumValue, goldNumUnit);
 
          Addicon_piao.text = string.Format($"+{fruitTreesData.GetShowStr(GoldStr)}");
          Addicon_res.text = string.Format($"+{fruitTreesData.GetShowStr(GoldStr)}");
@@ -196,7 +196,7 @@ public class meiriUnit : MonoBehaviour
    }
 
 
-   public void State2()
+   public void state2()
    {
       Gold.gameObject.SetActive(false);
       Resd.gameObject.SetActive(true);//图标显示
@@ -205,14 +205,14 @@ public class meiriUnit : MonoBehaviour
 
 
    //显示领取
-   public void Sate3()
+   public void state3()
    {
       //按钮显示与否
       but_lingqu.gameObject.SetActive(true);
       but_View.gameObject.SetActive(false);
       but_jinxing.gameObject.SetActive(false);
    }
-   public void satate4()
+   public void state4()
    {
       //按钮显示与否
       but_lingqu.gameObject.SetActive(false);
