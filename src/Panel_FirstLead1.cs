@@ -23,11 +23,11 @@ public class Panel_FirstLead1 : Panel_FirstLeadBase
     {
         if (!isLoad)
         {
-            OnlickBtn.onClick.AddListener(OnlockBtn_X);
+            OnlickBtn.onClick.AddListener(NextStep);
             // The saved key is the group string plus the ID, so each guide panel keeps its own
             // done flag.
             string keyP = Panel_FirstLeadBase.BeginnerGuideIndex + FirstID;
-            ReadDate(keyP);
+            ReadData(keyP);
             // Every run restarts from step 0; only full completion is saved.
             GuideIndex = 0;
             if (isAlrPop)
@@ -84,7 +84,7 @@ public class Panel_FirstLead1 : Panel_FirstLeadBase
     /// <summary>
     /// 编辑Btn
     /// </summary>
-    public override void OnlockBtn_X()
+    public override void NextStep()
     {
         GuideIndex++;
         UpdatePopGuide();

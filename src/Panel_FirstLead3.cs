@@ -17,10 +17,10 @@ public class Panel_FirstLead3 : Panel_FirstLeadBase
     {
         if (!isLoad)
         {
-            OnlickBtn.onClick.AddListener(OnlockBtn_X);
+            OnlickBtn.onClick.AddListener(NextStep);
             // Same per-guide key scheme as the others, with ID 3.
             string keyP = Panel_FirstLeadBase.BeginnerGuideIndex + FirstID;
-            ReadDate(keyP);
+            ReadData(keyP);
             GuideIndex = 0;
             if (isAlrPop)
             {
@@ -72,7 +72,7 @@ public class Panel_FirstLead3 : Panel_FirstLeadBase
     /// <summary>
     /// 编辑Btn
     /// </summary>
-    public override void OnlockBtn_X()
+    public override void NextStep()
     {
         GuideIndex++;
         UpdatePopGuide();

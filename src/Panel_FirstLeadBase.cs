@@ -21,7 +21,7 @@ public class Panel_FirstLeadBase : PanelBase
     /// 读取
     /// </summary>
     /// <param name="Key"></param>
-    public void ReadDate(string Key)    //加载key键值内数据
+    public void ReadData(string Key)    //加载key键值内数据
     {
         // A missing key or a stored 0 means not done; any other number means done.
         if (PlayerPrefs.HasKey(Key))    //判断Key键值内数据是否为空
@@ -44,9 +44,9 @@ public class Panel_FirstLeadBase : PanelBase
     /// 标记已完成
     /// </summary>
     /// <param name="Key"></param>
-    public void CompTex(string Key)
+    public void CompGuide(string Key)
     {
-        // Writes the same done flag that ReadDate checks.
+        // Writes the same done flag that ReadData checks.
         PlayerPrefs.SetInt(Key, 1);
     }
     /// <summary>
@@ -64,7 +64,7 @@ public class Panel_FirstLeadBase : PanelBase
     /// <summary>
     /// Subclasses advance the guide here; the base does nothing.
     /// </summary>
-    public virtual void OnlockBtn_X()
+    public virtual void NextStep()
     {
     }
 }

@@ -24,7 +24,7 @@ public class step1All : stepBase
             panel_FirstLead1.skeletonGraphic.AnimationState.SetAnimation(0, "wakeup", false);
 
             // The looping idle starts 0.5s after the one-shot wakeup animation.
-            Invoke("PlayAnimtor", 0.5f);
+            Invoke("PlayAnimator", 0.5f);
             panel_FirstLead1.Img_bg.gameObject.SetActive(false);
         }
         else if (panel_FirstLead1.GuideIndex == 2)
@@ -33,19 +33,19 @@ public class step1All : stepBase
             panel_FirstLeadBase.OnlickBtn.onClick.RemoveAllListeners();
             // Starting at -1 makes the first click show child 0.
             Inc = -1;
-            panel_FirstLeadBase.OnlickBtn.onClick.AddListener(OnLick1_3Btn);
+            panel_FirstLeadBase.OnlickBtn.onClick.AddListener(OnClick1_3Btn);
         }
     }
 
-    public void PlayAnimtor()
+    public void PlayAnimator()
     {
         (panel_FirstLeadBase as Panel_FirstLead1).skeletonGraphic.AnimationState.SetAnimation(0, "idle", true);
     }
 
-    public override void OnLick_btn()
+    public override void OnClick_btn()
     {
     }
-    public void OnLick1_3Btn()
+    public void OnClick1_3Btn()
     {
         Inc++;
         var panel_FirstLead1 = (panel_FirstLeadBase as Panel_FirstLead1);
@@ -53,9 +53,9 @@ public class step1All : stepBase
         // it.
         if (Inc >= panel_FirstLead1.strp1_3Node.childCount)
         {
-            panel_FirstLeadBase.OnlockBtn_X();
+            panel_FirstLeadBase.NextStep();
             panel_FirstLeadBase.OnlickBtn.onClick.RemoveAllListeners();
-            panel_FirstLeadBase.OnlickBtn.onClick.AddListener(panel_FirstLeadBase.OnlockBtn_X);
+            panel_FirstLeadBase.OnlickBtn.onClick.AddListener(panel_FirstLeadBase.NextStep);
         }
         else
         {

@@ -26,7 +26,7 @@ public class step22a : stepBase
             TargetDot = GameManager.Instance.game.portalNode.GetChild(1);
             Img_tips.position = Camera.main.WorldToScreenPoint(TargetDot.position);
             panel_FirstLeadBase.OnlickBtn.onClick.RemoveAllListeners();
-            panel_FirstLeadBase.OnlickBtn.onClick.AddListener(OnLick_btn);
+            panel_FirstLeadBase.OnlickBtn.onClick.AddListener(OnClick_btn);
         }
         else if (panel_FirstLeadBase.GuideIndex == 4)
         {
@@ -36,12 +36,12 @@ public class step22a : stepBase
 
     }
 
-    public override void OnLick_btn()
+    public override void OnClick_btn()
     {
         // The portal update runs before the guide advances.
         GameManager.Instance.buildingManager.portalBuilding.UPdateOutVisition();
 
-        panel_FirstLeadBase.OnlockBtn_X();
+        panel_FirstLeadBase.NextStep();
         // Listeners are cleared after the advance, so the next step's own listeners are removed as
         // well.
         panel_FirstLeadBase.OnlickBtn.onClick.RemoveAllListeners();

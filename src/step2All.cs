@@ -35,9 +35,9 @@ public class step2All : stepBase
         {
             // The camera is snapped to a fixed x while its depth is kept.
             Camera.main.transform.position = new Vector3(-4.44f, 0, Camera.main.transform.position.z);
-            panel_FirstLeadBase.OnlockBtn_X();
+            panel_FirstLeadBase.NextStep();
             panel_FirstLeadBase.OnlickBtn.onClick.RemoveAllListeners();
-            panel_FirstLeadBase.OnlickBtn.onClick.AddListener(panel_FirstLeadBase.OnlockBtn_X);
+            panel_FirstLeadBase.OnlickBtn.onClick.AddListener(panel_FirstLeadBase.NextStep);
             // The guide moves on once, however long the visitor keeps collecting.
             isPlay = false;
 

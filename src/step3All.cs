@@ -19,7 +19,7 @@ public class step3All : stepBase
             TargetDot = panel_Zaipei.img_peiyuBg.button.GetComponent<RectTransform>();
             Img_tips.position = TargetDot.position;
             panel_FirstLeadBase.OnlickBtn.onClick.RemoveAllListeners();
-            panel_FirstLeadBase.OnlickBtn.onClick.AddListener(OnLick_btn);
+            panel_FirstLeadBase.OnlickBtn.onClick.AddListener(OnClick_btn);
         }
         else if (panel_FirstLeadBase.GuideIndex == 1)
         {
@@ -35,7 +35,7 @@ public class step3All : stepBase
 
     }
 
-    public override void OnLick_btn()
+    public override void OnClick_btn()
     {
         if (panel_FirstLeadBase.GuideIndex == 0)
         {
@@ -51,12 +51,12 @@ public class step3All : stepBase
             // second advance.
             GameManager.Instance.pnael_Main.btn_Slider_btn();
             panel_FirstLeadBase.OnlickBtn.onClick.RemoveAllListeners();
-            panel_FirstLeadBase.OnlockBtn_X();
+            panel_FirstLeadBase.NextStep();
             return;
         }
 
         // Steps 0 and 1 run their action and then advance; other steps only advance.
-        panel_FirstLeadBase.OnlockBtn_X();
+        panel_FirstLeadBase.NextStep();
     }
     public void btn_0()
     {

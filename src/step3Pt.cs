@@ -9,7 +9,7 @@ public class step3Pt : stepBase
         // Whatever the earlier step left on the button is replaced, so a tap only advances the
         // guide.
         panel_FirstLeadBase.OnlickBtn.onClick.RemoveAllListeners();
-        panel_FirstLeadBase.OnlickBtn.onClick.AddListener(panel_FirstLeadBase.OnlockBtn_X);
+        panel_FirstLeadBase.OnlickBtn.onClick.AddListener(panel_FirstLeadBase.NextStep);
 
     }
 }

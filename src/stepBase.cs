@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Base for a tutorial step; subclasses override Init and OnLick_btn, and the base click does
+/// Base for a tutorial step; subclasses override Init and OnClick_btn, and the base click does
 /// nothing.
 /// </summary>
 public class stepBase : MonoBehaviour
@@ -23,7 +23,7 @@ public class stepBase : MonoBehaviour
     }
 
     //点击事件
-    public virtual void OnLick_btn()
+    public virtual void OnClick_btn()
     {
 
     }
