@@ -96,8 +96,8 @@ public class TaskDataIns
 
         if (PlayerPrefs.HasKey(AchievementCompKey))
         {
-            int t = PlayerPrefs.GetInt(AchievementCompKey);
-            data.MaxCompNum *= t;
+            int level = PlayerPrefs.GetInt(AchievementCompKey);
+            data.MaxCompNum *= level;
             if (CurCompNum >= data.MaxCompNum)
             {
                 isComplete = true;
@@ -218,10 +218,10 @@ public class TaskDataIns
         if (data.taskType == TaskType.AchievementTask)
         {
             isReceive = false;
-            int t = PlayerPrefs.GetInt(AchievementCompKey);
-            t++;
-            PlayerPrefs.SetInt(AchievementCompKey, t);
-            data.MaxCompNum = data.MaxCompNum / (t - 1) * t;
+            int level = PlayerPrefs.GetInt(AchievementCompKey);
+            level++;
+            PlayerPrefs.SetInt(AchievementCompKey, level);
+            data.MaxCompNum = data.MaxCompNum / (level - 1) * level;
             if (CurCompNum >= data.MaxCompNum)
             {
                 isComplete = true;
