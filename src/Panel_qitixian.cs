@@ -91,14 +91,14 @@ public class Panel_qitixian : PanelBase
    public void GeneUI(int GameTimenum)
    {
 
-      TaskDataIns tranTaskDataIns;
-      string keyv;
+      TaskDataIns taskDataIns;
+      string key;
       // The seven days are looked up by the keys "SevenDaysTask-0" to "-6"; a missing key throws
       // KeyNotFoundException.
       for (int i = 0; i < 7; i++)
       {
-         keyv = string.Format($"{TaskType.SevenDaysTask}-{i}");
-         tranTaskDataIns = TAskdataDic[keyv];
+         key = $"{TaskType.SevenDaysTask}-{i}";
+         taskDataIns = TAskdataDic[key];
 
             //超过当前时间
          if (i < GameTimenum)
@@ -110,7 +110,7 @@ public class Panel_qitixian : PanelBase
             geneobj.transform.parent = Parent;
             geneobj.transform.localScale = Vector3.one;
             //赋值
-            geneobj.GetComponent<Panel_qitixianUnit>().Init(i + 1, tranTaskDataIns, GameTimenum,false);
+            geneobj.GetComponent<Panel_qitixianUnit>().Init(i + 1, taskDataIns, GameTimenum,false);
          }
          else
          {
@@ -121,7 +121,7 @@ public class Panel_qitixian : PanelBase
                geneobj.transform.parent = Parent;
                geneobj.transform.localScale = Vector3.one;
                //赋值
-               geneobj.GetComponent<Panel_qitixianUnit>().Init(i + 1, tranTaskDataIns, GameTimenum, false);
+               geneobj.GetComponent<Panel_qitixianUnit>().Init(i + 1, taskDataIns, GameTimenum, false);
             }
             //明日项目单独布局
             else if (i == GameTimenum+1)
@@ -131,7 +131,7 @@ public class Panel_qitixian : PanelBase
                geneobj.transform.parent = Parent;
                geneobj.transform.localScale = Vector3.one;
                //赋值
-               geneobj.GetComponent<Panel_qitixianUnit>().Init(i + 1, tranTaskDataIns, GameTimenum, true);
+               geneobj.GetComponent<Panel_qitixianUnit>().Init(i + 1, taskDataIns, GameTimenum, true);
             }
             else
             {
@@ -140,7 +140,7 @@ public class Panel_qitixian : PanelBase
                geneobj.transform.parent = Parent;
                geneobj.transform.localScale = Vector3.one;
                //赋值
-               geneobj.GetComponent<Panel_qitixianUnit>().Init(i + 1, tranTaskDataIns, GameTimenum,false);
+               geneobj.GetComponent<Panel_qitixianUnit>().Init(i + 1, taskDataIns, GameTimenum,false);
             }
 
          }
