@@ -124,15 +124,15 @@ public class meiriUnit : MonoBehaviour
 
          //纯粹作为区分
          goldNumValue/=1000;
-         Addicon_piao.text = string.Format($"+{goldNumValue}");
-         Addicon_res.text = string.Format($"+{goldNumValue}");
+         Addicon_piao.text = $"+{goldNumValue}";
+         Addicon_res.text = $"+{goldNumValue}";
 
       }
       //生成对应文案
       else if (dataIns.data.TaskID == 0)
       {
-         Addicon_piao.text = string.Format($"+{goldNumValue}");
-         Addicon_res.text = string.Format($"+{goldNumValue}");
+         Addicon_piao.text = $"+{goldNumValue}";
+         Addicon_res.text = $"+{goldNumValue}";
       }
       else
       {
@@ -148,8 +148,8 @@ public class meiriUnit : MonoBehaviour
          // Rebuilt as "numberXunit" so GetShowStr can format it.
          GoldStr = string.Format(CultureInfo.InvariantCulture, "{0}X{1}", goldNumValue, goldNumUnit);
 
-         Addicon_piao.text = string.Format($"+{fruitTreesData.GetShowStr(GoldStr)}");
-         Addicon_res.text = string.Format($"+{fruitTreesData.GetShowStr(GoldStr)}");
+         Addicon_piao.text = $"+{fruitTreesData.GetShowStr(GoldStr)}";
+         Addicon_res.text = $"+{fruitTreesData.GetShowStr(GoldStr)}";
       }
 
 
