@@ -35,11 +35,10 @@ public class GuideTaskData : TaskData
         this.taskLabel = taskLabel;
     }
     /// <summary>
-    /// The "new" modifier hides the base class's static Init rather than overriding it. Code that
-    /// calls Init through TaskData reaches the base version, not this table; only a call through
-    /// GuideTaskData reaches this one.
+    /// Fills the guide table. TaskData's static Init takes other arguments, so this one hides
+    /// nothing: it stands beside it as an overload for a TaskDataIns dictionary.
     /// </summary>
-    public new static void  Init(Dictionary<string ,TaskDataIns> keyValuePairs)
+    public static void  Init(Dictionary<string ,TaskDataIns> keyValuePairs)
     {
         // The key is built from the enum name and the step ID. It must match the first constructor
         // argument, because nothing cross-checks the two; a copied line with only one number
