@@ -801,7 +801,6 @@ public class DataManager
 
     public TimeSpan GetTimeDifferenceF2(DateTime startTime, DateTime endTime)
     {
-
         TimeSpan ts = endTime > startTime ? endTime.Subtract(startTime) : TimeSpan.Zero;
         return ts;
     }
