@@ -17,11 +17,11 @@ public class BuildingManager: MonoBehaviour
 
 
     public event System.Action<int> onAcquisitionGradeImprovement;
-    public event System.Action<int> onActionPriyuLvUP;
+    public event System.Action<int> onActionPeiyuLvUP;
     public event System.Action<int> onActionportalLeaveLvUP;
-    public event System.Action onActionOrUnlocd;
+    public event System.Action onActionOrUnlock;
 
-    public System.Action<int> UpdteIncome;
+    public System.Action<int> UpdateIncome;
     
 
     public void Unlockzhuangshi(zhuangshiUnit zhuangshiUnit)
@@ -29,11 +29,11 @@ public class BuildingManager: MonoBehaviour
         zhuangshiUnit.unlockZS();
     }
 
-    public void UPdateonActionOrUnlocd()
+    public void UPdateonActionOrUnlock()
     {
-        if (onActionOrUnlocd!=null)
+        if (onActionOrUnlock!=null)
         {
-            onActionOrUnlocd();
+            onActionOrUnlock();
         }
     }
 
@@ -89,9 +89,9 @@ public class BuildingManager: MonoBehaviour
 
         // Income is refreshed with 0 before the offline reward popup, so listeners see a value
         // before the popup appears.
-        if (UpdteIncome != null)
+        if (UpdateIncome != null)
         {
-            UpdteIncome(0);
+            UpdateIncome(0);
         }
         //离线奖励弹框
         GameManager.Instance.PopofflineRes();
@@ -104,9 +104,9 @@ public class BuildingManager: MonoBehaviour
     public void unlockOrchard(int OrchardIndex,bool isFreeUnlock=false)
     {
         DicTionOrchard[OrchardIndex].unlockOrc(isFreeUnlock);
-        if (onActionOrUnlocd != null)
+        if (onActionOrUnlock != null)
         {
-            onActionOrUnlocd();
+            onActionOrUnlock();
         }
     }
 
@@ -140,9 +140,9 @@ public class BuildingManager: MonoBehaviour
     public void Peiyu(int id,bool isLookVideo = false)
     {
         DicTionOrchard[id].foster(isLookVideo);
-        if (onActionPriyuLvUP != null)
+        if (onActionPeiyuLvUP != null)
         {
-            onActionPriyuLvUP(id);
+            onActionPeiyuLvUP(id);
         }
     }
 

@@ -98,9 +98,9 @@ public class Panel_Main : PanelBase
         GameManager.Instance.dataManager.OnActionAddGoldnum += GoldUPdateFromDataM;
         GameManager.Instance.OnActionGoldChange += UPdateGoldNum;
         GameManager.Instance.OnActionGoldChange += UPdateIncome;
-        GameManager.Instance.buildingManager.onActionPriyuLvUP += UPdateIncome;
+        GameManager.Instance.buildingManager.onActionPeiyuLvUP += UPdateIncome;
         GameManager.Instance.buildingManager.onActionportalLeaveLvUP += UPdateIncome;
-        GameManager.Instance.buildingManager.onActionOrUnlocd += UPdateIncome;
+        GameManager.Instance.buildingManager.onActionOrUnlock += UPdateIncome;
         GameManager.Instance.OnActionUpdateVis += UpdateUI_peoplenum;
         GameManager.Instance.dataManager.OnActionChangeNumberDiamonds += UpdateTxt_zuanshi;
         GameManager.Instance.dataManager.OnActionChangeredEnvelopeNum += UPdateTxt_redEnvelope;
@@ -113,8 +113,8 @@ public class Panel_Main : PanelBase
         {
             UPdateTxt_redEnvelope();
 
-            // Assigned rather than subscribed, so this replaces any earlier UpdteIncome handler.
-            GameManager.Instance.buildingManager.UpdteIncome = UPdateIncome;
+            // Assigned rather than subscribed, so this replaces any earlier UpdateIncome handler.
+            GameManager.Instance.buildingManager.UpdateIncome = UPdateIncome;
 
             xinxi_Txt.text = "0";
 
@@ -148,9 +148,9 @@ public class Panel_Main : PanelBase
         GameManager.Instance.dataManager.OnActionAddGoldnum -= GoldUPdateFromDataM;
         GameManager.Instance.OnActionGoldChange -= UPdateGoldNum;
         GameManager.Instance.OnActionGoldChange -= UPdateIncome;
-        GameManager.Instance.buildingManager.onActionPriyuLvUP -= UPdateIncome;
+        GameManager.Instance.buildingManager.onActionPeiyuLvUP -= UPdateIncome;
         GameManager.Instance.buildingManager.onActionportalLeaveLvUP -= UPdateIncome;
-        GameManager.Instance.buildingManager.onActionOrUnlocd -= UPdateIncome;
+        GameManager.Instance.buildingManager.onActionOrUnlock -= UPdateIncome;
         GameManager.Instance.dataManager.OnActionGuideComp -= UpdateGuideTask;
         GameManager.Instance.OnActionUpdateVis -= UpdateUI_peoplenum;
         GameManager.Instance.dataManager.OnActionChangeNumberDiamonds -= UpdateTxt_zuanshi;

@@ -52,7 +52,7 @@ public class Panel_zaipei : PanelBase
     {
         // Subscribed while enabled and removed in OnDisable, so a hidden panel gets no level-up
         // callbacks.
-        GameManager.Instance.buildingManager.onActionPriyuLvUP += UpdateUI_OrderE;
+        GameManager.Instance.buildingManager.onActionPeiyuLvUP += UpdateUI_OrderE;
         if (isLoad)
         {
             UPdateUI();
@@ -61,7 +61,7 @@ public class Panel_zaipei : PanelBase
     }
     private void OnDisable()
     {
-        GameManager.Instance.buildingManager.onActionPriyuLvUP -= UpdateUI_OrderE;
+        GameManager.Instance.buildingManager.onActionPeiyuLvUP -= UpdateUI_OrderE;
     }
 
     /// <summary>

@@ -224,7 +224,7 @@ public class Panel_zhufu : PanelBase
 
 
       //更新页面
-      GameManager.Instance.buildingManager.UPdateonActionOrUnlocd();
+      GameManager.Instance.buildingManager.UPdateonActionOrUnlock();
    }
 
 

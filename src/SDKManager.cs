@@ -15,7 +15,7 @@ public class SDKManager : MonoBehaviour
     System.Action lookVideo;
     private static SDKManager _Intance;
 
-    public static SDKManager Intance;
+    public static SDKManager Instance;
     public event Action<float> OnActionEnvelopeUPdate;
 
     public event Action<float> OnActionWingUPdate;
@@ -31,11 +31,11 @@ public class SDKManager : MonoBehaviour
         Application.targetFrameRate = 60;//帧率
         // A second instance keeps its own frame rate setting but never becomes the singleton and
         // never gets the activity object.
-        if (Intance != null)
+        if (Instance != null)
         {
             return;
         }
-        Intance = this;
+        Instance = this;
         // AndroidJavaClass only resolves on an Android player; the UnityPlayer current activity is
         // the receiver of every jo.Call below.
         jc = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
@@ -157,7 +157,7 @@ public class SDKManager : MonoBehaviour
 
         Debug_Sdk("调用提现完成");
         Time.timeScale = 1;
-        Intance.closeTempView();
+        Instance.closeTempView();
         getenvelope();
         getWithdrawalAmount();
 

@@ -44,7 +44,7 @@ public class AppBridgeTests
         string log = Logged(() =>
         {
             Host.Do("send SDKManager loadGame {\"showLog\":true}");
-            SDKManager.Intance.watchVideo("1", () => rewards++);
+            SDKManager.Instance.watchVideo("1", () => rewards++);
             Host.Do("send SDKManager returnWTresults 0");
             Assert.Equal(1, rewards);
             Host.Do("send SDKManager returnWTresults 10");
@@ -58,7 +58,7 @@ public class AppBridgeTests
     public void BannerGoesOutEveryThirdCallAndAFeedViewClosesOnce()
     {
         World.Boot();
-        var sdk = SDKManager.Intance;
+        var sdk = SDKManager.Instance;
         string log = Logged(() =>
         {
             for (int i = 0; i < 6; i++) sdk.tunupPlaqOrBann("4");
@@ -75,7 +75,7 @@ public class AppBridgeTests
     public void WithdrawalClosesTheFeedViewAndAsksForTheBalanceAgain()
     {
         World.Boot();
-        var sdk = SDKManager.Intance;
+        var sdk = SDKManager.Instance;
         string log = Logged(() =>
         {
             Host.Do("send SDKManager loadGame {\"token\":\"t1\",\"showLog\":true}");

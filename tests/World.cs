@@ -18,7 +18,7 @@ public static class World
         Forget(typeof(UIManager), "instance");
         Forget(typeof(AudioManager), "_Instance");
         Forget(typeof(UnityCallJavaMgr), "Instance");
-        Forget(typeof(SDKManager), "Intance");
+        Forget(typeof(SDKManager), "Instance");
         decorationTable.DicDecorationTable.Clear();
         AndroidApp.Reset();
     }
