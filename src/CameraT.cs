@@ -25,7 +25,7 @@ public class CameraT : MonoBehaviour
 
     [Range(0f, 100f)]
     public float fogV;             //调整视野大小
-    public float initFogv;         //初始视野
+    public float initFov;         //初始视野
     public bool isMoveCamera;      //是否要移动相机
     public Transform MoveTrans;    //要相机移动的位置
 
@@ -44,10 +44,10 @@ public class CameraT : MonoBehaviour
             Vector3 curr = transform.position + MoveDirTrans *  Time.deltaTime* MoveSpeedc;
             // This is positive when zoomed in. For example, a baseline of 10 and a current size of
             // 8 gives 2, so every edge allows 2 units further out.
-            initFogv = CurFov - GetComponent<Camera>().orthographicSize;
+            initFov = CurFov - GetComponent<Camera>().orthographicSize;
             // A step that would leave the widened bounds ends the scripted move at once. The next
             // step's else branch re-enables input unless showRoot has more than two children.
-            if (curr.x > wideDileft - initFogv && curr.x < wideDiright + initFogv && curr.y > HeigDi - initFogv && curr.y < HeigDiUP + initFogv)
+            if (curr.x > wideDileft - initFov && curr.x < wideDiright + initFov && curr.y > HeigDi - initFov && curr.y < HeigDiUP + initFov)
             {
                 // Arrival is judged on x and y only, within 0.1 units. The lerp below still runs
                 // once on that step.
@@ -96,8 +96,8 @@ public class CameraT : MonoBehaviour
                 // OnlickPos only advances while the predicted position is in bounds, widened by the
                 // zoom as in the scripted move. Past an edge, MoveDir keeps pointing from the last
                 // in-bounds point.
-                initFogv = CurFov - GetComponent<Camera>().orthographicSize;
-                if (curr.x > wideDileft - initFogv && curr.x < wideDiright + initFogv && curr.y > HeigDi - initFogv && curr.y < HeigDiUP + initFogv)
+                initFov = CurFov - GetComponent<Camera>().orthographicSize;
+                if (curr.x > wideDileft - initFov && curr.x < wideDiright + initFov && curr.y > HeigDi - initFov && curr.y < HeigDiUP + initFov)
                 {
                     OnlickPos = Input.mousePosition;
                 }

@@ -13,7 +13,7 @@ public class Panel_lixianshouyi : PanelBase
     public Button Btn_lingqu;
     public Button Btn_fanbei;
 
-    public int OfflineTIme;
+    public int OfflineTime;
 
     string AddGoldNum;
     string AddGoldNum2;
@@ -24,14 +24,14 @@ public class Panel_lixianshouyi : PanelBase
         {
             Btn_lingqu.onClick.AddListener(Btnlingqu);
             Btn_fanbei.onClick.AddListener(Btnfanbei);
-            OfflineTIme = (int)args[0];
+            OfflineTime = (int)args[0];
             initUI();
             isLoad = true;
         }
     }
 
     public void initUI() {
-        Txt_huanying3.text = string.Format("{0}",OfflineTIme);
+        Txt_huanying3.text = string.Format("{0}",OfflineTime);
 
         string totalRevenue = GameManager.Instance.buildingManager.getTotalRevenue();
         // Splits the revenue string into a mantissa (0) and a unit index (1).
@@ -40,7 +40,7 @@ public class Panel_lixianshouyi : PanelBase
 
 
 
-        float amount =OfflineTIme;
+        float amount =OfflineTime;
         amount *=num;
         
         // Normalises into the range 1..1000 by stepping the unit per factor of 1000. For example,

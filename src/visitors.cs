@@ -13,10 +13,10 @@ public class visitors : MonoBehaviour
     public float MoveSpeed;//移动速度
     public float BaseSpeed;//加成前的移动速度
     public Vector3 MoveDir;//移动方向
-    public bool MoveCompler;//移动到位
+    public bool MoveComplete;//移动到位
     public Image Img_jindu;//状态进度
     public GameObject qipao;//气泡
-    public Text PiPaotxt;//气泡文本
+    public Text qipaoTxt;//气泡文本
     public GameObject Goldnode;//金币节点
     public Text Goldnum;//金币数量
 
@@ -50,7 +50,7 @@ public class visitors : MonoBehaviour
         {
             Img_jindu = transform.Find("Canvas/jindutiao/Img_jindu").GetComponent<Image>();
             qipao = transform.Find("Canvas/qipao").gameObject;
-            PiPaotxt = qipao.transform.Find("Txt1").GetComponent<Text>();
+            qipaoTxt = qipao.transform.Find("Txt1").GetComponent<Text>();
             skeletonAnimation = GetComponent<SkeletonAnimation>();
             Goldnode.SetActive(false);
             isLoad = true;
@@ -160,7 +160,7 @@ public class visitors : MonoBehaviour
     public void PopTip(int PopTxtIndex)
     {
         qipao.SetActive(true);
-        PiPaotxt.text = PopTipTxts[PopTxtIndex];
+        qipaoTxt.text = PopTipTxts[PopTxtIndex];
     }
     public void CloseTip()
     {

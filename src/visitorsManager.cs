@@ -15,7 +15,7 @@ public class visitorsManager : MonoBehaviour
     /// Ids are queued because hiddenObj can run several times before the delayed Hide calls, and
     /// each Hide must take the oldest.
     /// </summary>
-    public List<int> kjhs;//临时数组防止同一帧中id传错
+    public List<int> hidingIds;//临时数组防止同一帧中id传错
     public void Init()
     {
         if (visitorsObj == null)
@@ -81,20 +81,20 @@ public class visitorsManager : MonoBehaviour
             return;
         }
         DictionVisitors[visitorsid].PlayAnim("disappear");
-        kjhs.Add(visitorsid);
+        hidingIds.Add(visitorsid);
         Invoke("Hide", 0.5f);
     }
 
     public void Hide()
     {
-        if (kjhs.Count > 0)
+        if (hidingIds.Count > 0)
         {
             // Re-init under the old id resets the visitor's state and keeps it frozen with isComp
             // until it is taken again.
-            visitors visitors = DictionVisitors[kjhs[0]];
-            visitors.init(kjhs[0]);
+            visitors visitors = DictionVisitors[hidingIds[0]];
+            visitors.init(hidingIds[0]);
             visitors.transform.parent = hiddenTrans;
-            kjhs.RemoveAt(0);
+            hidingIds.RemoveAt(0);
         }
     }
 }
