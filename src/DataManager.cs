@@ -463,17 +463,17 @@ public class DataManager
     {
         float addNum = fruitTreesData.GetNumOrUnitNum(strnum, 0);
         int addunit = (int)fruitTreesData.GetNumOrUnitNum(strnum, 1);
-        float playGlodnum = fruitTreesData.GetNumOrUnitNum(GoldnumStr, 0);
-        int playGlodunit = (int)fruitTreesData.GetNumOrUnitNum(GoldnumStr, 1);
+        float playerGoldnum = fruitTreesData.GetNumOrUnitNum(GoldnumStr, 0);
+        int playerGoldunit = (int)fruitTreesData.GetNumOrUnitNum(GoldnumStr, 1);
         // The amount is normalised first: 2500 at unit 0 becomes 2.5 at unit 1.
         while (addNum > 1000)
         {
             addNum /= 1000;
             addunit += 1;
         }
-        if (addunit == playGlodunit)
+        if (addunit == playerGoldunit)
         {
-            playGlodnum = addNum + playGlodnum;
+            playerGoldnum = addNum + playerGoldnum;
         }
         else
         {
@@ -481,20 +481,20 @@ public class DataManager
             // unit 1 plus 2 at unit 2 gives 5 + 2000 = 2005 at unit 1. A gap of two or more moves
             // the balance up to the added unit instead, 1000 per unit step, so the float stays in
             // range.
-            if (addunit > playGlodunit)
+            if (addunit > playerGoldunit)
             {
-                int num = addunit - playGlodunit;
-                playGlodnum += num;
+                int num = addunit - playerGoldunit;
+                playerGoldnum += num;
                 if (num == 1)
                 {
-                    playGlodnum -= 1;
-                    playGlodnum += addNum * 1000;
+                    playerGoldnum -= 1;
+                    playerGoldnum += addNum * 1000;
                 }
                 else
                 {
-                    playGlodnum -= num;
-                    playGlodnum = playGlodnum / Mathf.Pow(1000, num) + addNum;
-                    playGlodunit = addunit;
+                    playerGoldnum -= num;
+                    playerGoldnum = playerGoldnum / Mathf.Pow(1000, num) + addNum;
+                    playerGoldunit = addunit;
                 }
             }
             else
@@ -502,15 +502,15 @@ public class DataManager
                 // The player's balance drops to the added amount's unit: 3 at unit 2 plus 40 at
                 // unit 1 gives 3040 at unit 1. Across two or more units the amount is scaled to
                 // the balance's unit instead, 1000 per step.
-                if ((playGlodunit - addunit) == 1)
+                if ((playerGoldunit - addunit) == 1)
                 {
-                    playGlodunit -= 1;
-                    playGlodnum = playGlodnum * 1000 + addNum;
+                    playerGoldunit -= 1;
+                    playerGoldnum = playerGoldnum * 1000 + addNum;
 
                 }
                 else
                 {
-                    playGlodnum = playGlodnum + addNum / Mathf.Pow(1000, playGlodunit - addunit);
+                    playerGoldnum = playerGoldnum + addNum / Mathf.Pow(1000, playerGoldunit - addunit);
 
                 }
             }
@@ -518,7 +518,7 @@ public class DataManager
 
 
         // calculatingUnit2 turns the number and unit back into the saved string form.
-        string str = fruitTreesData.calculatingUnit2(playGlodnum, playGlodunit);
+        string str = fruitTreesData.calculatingUnit2(playerGoldnum, playerGoldunit);
         PlayerPrefs.SetString(GoldnumStr_Key, str);
         GoldnumStr = str;
     }
@@ -530,33 +530,33 @@ public class DataManager
     {
         float addNum = fruitTreesData.GetNumOrUnitNum(strnum, 0);
         int addunit = (int)fruitTreesData.GetNumOrUnitNum(strnum, 1);
-        float playGlodnum = fruitTreesData.GetNumOrUnitNum(GoldnumStr, 0);
-        int playGlodunit = (int)fruitTreesData.GetNumOrUnitNum(GoldnumStr, 1);
+        float playerGoldnum = fruitTreesData.GetNumOrUnitNum(GoldnumStr, 0);
+        int playerGoldunit = (int)fruitTreesData.GetNumOrUnitNum(GoldnumStr, 1);
 
-        if (addunit == playGlodunit)
+        if (addunit == playerGoldunit)
         {
-            playGlodnum -= addNum;
+            playerGoldnum -= addNum;
         }
         else
         {
-            if (addunit > playGlodunit)
+            if (addunit > playerGoldunit)
             {
-                Debug.Log("减位出错addunit : " + addunit + "   PlayGlodunit:" + playGlodunit);
+                Debug.Log("减位出错addunit : " + addunit + "   PlayGlodunit:" + playerGoldunit);
             }
 
             else
             {
-                int num = playGlodunit - addunit;
+                int num = playerGoldunit - addunit;
                 if (addunit == 0)
                 {
                     if (num == 1)
                     {
-                        playGlodunit -= 1;
-                        playGlodnum = playGlodnum * 1000 - addNum;
+                        playerGoldunit -= 1;
+                        playerGoldnum = playerGoldnum * 1000 - addNum;
                     }
                     else
                     {
-                        playGlodnum = playGlodnum - addNum / Mathf.Pow(1000, num);
+                        playerGoldnum = playerGoldnum - addNum / Mathf.Pow(1000, num);
                     }
 
                 }
@@ -564,24 +564,24 @@ public class DataManager
                 {
                     if ((num) == 1)
                     {
-                        playGlodunit -= 1;
-                        playGlodnum = playGlodnum * 1000 - addNum;
+                        playerGoldunit -= 1;
+                        playerGoldnum = playerGoldnum * 1000 - addNum;
                     }
                     else
                     {
-                        playGlodnum = playGlodnum - addNum / Mathf.Pow(1000, num);
+                        playerGoldnum = playerGoldnum - addNum / Mathf.Pow(1000, num);
                     }
                 }
             }
         }
         // Borrow step: 0.5 at unit 2 becomes 500 at unit 1. At unit 0 the value may stay below 1
         // or go negative.
-        if (playGlodnum < 1 && playGlodunit >= 1)
+        if (playerGoldnum < 1 && playerGoldunit >= 1)
         {
-            playGlodunit--;
-            playGlodnum *= 1000;
+            playerGoldunit--;
+            playerGoldnum *= 1000;
         }
-        string str = fruitTreesData.calculatingUnit2(playGlodnum, playGlodunit);
+        string str = fruitTreesData.calculatingUnit2(playerGoldnum, playerGoldunit);
         Debug.Log("持有金币数：" + str);
         PlayerPrefs.SetString(GoldnumStr_Key, str);
         GoldnumStr = str;
@@ -591,9 +591,9 @@ public class DataManager
     public string getGold()
     {
 
-        float playGlodnum = fruitTreesData.GetNumOrUnitNum(GoldnumStr, 0);
+        float playerGoldnum = fruitTreesData.GetNumOrUnitNum(GoldnumStr, 0);
         int unit = (int)fruitTreesData.GetNumOrUnitNum(GoldnumStr, 1);
-        return fruitTreesData.calculatingUnit(playGlodnum, unit);
+        return fruitTreesData.calculatingUnit(playerGoldnum, unit);
     }
 
     public int getCurUnit()
@@ -614,22 +614,22 @@ public class DataManager
     {
         float addNum = fruitTreesData.GetNumOrUnitNum(price, 0);
         int addunit = (int)fruitTreesData.GetNumOrUnitNum(price, 1);
-        float playGlodnum = fruitTreesData.GetNumOrUnitNum(GoldnumStr, 0);
-        int playGlodunit = (int)fruitTreesData.GetNumOrUnitNum(GoldnumStr, 1);
+        float playerGoldnum = fruitTreesData.GetNumOrUnitNum(GoldnumStr, 0);
+        int playerGoldunit = (int)fruitTreesData.GetNumOrUnitNum(GoldnumStr, 1);
         Debug.Log(string.Format("判断是否金币是否足够:  原数额：{0}，比较数额：{1}", GoldnumStr, price));
-        if (playGlodnum < 0)
+        if (playerGoldnum < 0)
         {
             return false;
         }
-        if (((addNum - playGlodnum) < 0) && playGlodunit < addunit) return false;
-        if (addunit == playGlodunit)
+        if (((addNum - playerGoldnum) < 0) && playerGoldunit < addunit) return false;
+        if (addunit == playerGoldunit)
         {
-            if (addNum > playGlodnum) return false;
+            if (addNum > playerGoldnum) return false;
             return true;
         }
         else
         {
-            if (addunit > playGlodunit) return false;
+            if (addunit > playerGoldunit) return false;
             return true;
         }
     }
@@ -645,32 +645,32 @@ public class DataManager
 
 
         string f_maxNum = GameManager.Instance.buildingManager.getVisitorsMax_Main();
-        float playGlodnum = fruitTreesData.GetNumOrUnitNum(f_maxNum, 0);
-        int playGlodunit = (int)fruitTreesData.GetNumOrUnitNum(f_maxNum, 1);
+        float playerGoldnum = fruitTreesData.GetNumOrUnitNum(f_maxNum, 0);
+        int playerGoldunit = (int)fruitTreesData.GetNumOrUnitNum(f_maxNum, 1);
 
-        if (playGlodunit > addunit)
+        if (playerGoldunit > addunit)
         {
             return 1;
         }
         else
         {
-            if (addunit == playGlodunit)
+            if (addunit == playerGoldunit)
             {
-                playGlodnum = addNum / (playGlodnum * 5);
+                playerGoldnum = addNum / (playerGoldnum * 5);
 
-                return Mathf.Clamp((int)Math.Ceiling(playGlodnum), 0, 50);
+                return Mathf.Clamp((int)Math.Ceiling(playerGoldnum), 0, 50);
             }
             else
             {
-                playGlodnum = addNum / (playGlodnum * 5);
+                playerGoldnum = addNum / (playerGoldnum * 5);
 
-                playGlodunit = addunit - playGlodunit;
+                playerGoldunit = addunit - playerGoldunit;
                 // Two or more steps apart returns the cap of 50. One step apart scales by 1000.
-                if (playGlodunit > 1)
+                if (playerGoldunit > 1)
                 {
                     return 50;
                 }
-                return Mathf.Clamp((int)Math.Ceiling(playGlodnum * 1000), 0, 50);
+                return Mathf.Clamp((int)Math.Ceiling(playerGoldnum * 1000), 0, 50);
             }
         }
 
