@@ -31,7 +31,7 @@ public class step2All : stepBase
             return;
         }
 
-        if (visitors.tateMachine == StateMachine.collects)
+        if (visitors.stateMachine == StateMachine.collects)
         {
             // The camera is snapped to a fixed x while its depth is kept.
             Camera.main.transform.position = new Vector3(-4.44f, 0, Camera.main.transform.position.z);

@@ -22,7 +22,7 @@ public class visitors : MonoBehaviour
 
     public int StateIndex;//游客状态下标
     public int PickFruitreesid;//采摘id
-    public StateMachine tateMachine;//状态机
+    public StateMachine stateMachine;//状态机
     public Transform visitorsTrans;//自身位置
     public Transform MainTreeen;//起始位置
     public Transform targetTrans;//目标位置
@@ -91,12 +91,12 @@ public class visitors : MonoBehaviour
     {
         depthSet(transform.position);
 
-        if (tateMachine == null || isComp)
+        if (stateMachine == null || isComp)
         {
             return;
         }
         PlayMoveAnim();
-        tateMachine.Update(this);
+        stateMachine.Update(this);
     }
 
     public void depthSet(Vector3 Pos)
@@ -142,7 +142,7 @@ public class visitors : MonoBehaviour
 
     public void SetState(StateMachine stateMachine)
     {
-        this.tateMachine = stateMachine;
+        this.stateMachine = stateMachine;
         stateMachine.InitCurState(this);
     }
 

@@ -244,7 +244,7 @@ public class OrchardWorldTests
 
         Engine.Run(0.05f);
 
-        Assert.IsType(next, visitor.tateMachine);
+        Assert.IsType(next, visitor.stateMachine);
         Assert.Equal(1, TaskDone(GameManager.Instance.dataManager.DicDailyTaskData, TaskLabel.SellFruit));
         Assert.Empty(Engine.Errors);
     }
